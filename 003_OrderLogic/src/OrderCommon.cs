@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using BaseClient;
+
+namespace OrderLogic {
+	public static class OrderCommon {
+    
+		public static string UrlPath = "";
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static long GetTableId(string arg_tablename) {
+			OrderService aa = new OrderService();
+
+			return aa.GetTableId(arg_tablename);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DataTable ReturnDataTable(string arg_select) {
+			OrderService aa = new OrderService();
+
+			return aa.ReturnDataTable(arg_select);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DataSet ReturnDataSet(string arg_select) {
+			OrderService aa = new OrderService();
+
+			return aa.ReturnDataSet(arg_select);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int ExcStr(string arg_sql) {
+			int ret = 1;
+
+			if (arg_sql == "") {
+				return 0;
+			}
+
+			try {
+				OrderService aa = new OrderService();
+
+				ret = aa.ExcStr(arg_sql);
+			} catch (Exception) {
+				ret = -1;
+			}
+
+			return ret;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string GetServerDate() {
+			OrderService aa = new OrderService();
+
+			return aa.GetServerDate();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DateTime GetServerDateTime() {
+			DateTime ret = DateTime.Now;
+
+			try {
+				OrderService aa = new OrderService();
+
+				ret = DateTime.Parse(aa.GetServerDate());
+			} catch (Exception) {
+				ret = DateTime.Now;
+			}
+
+			return ret;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int PublicSaveData(DataTable arg_table, string tablename, string keyname) {
+			int ret = 0;
+			string sql = "";
+
+			sql = BaseClient.BaseOp.ReturnInsertSql(arg_table, tablename, keyname);
+			sql += BaseClient.BaseOp.ReturnUpdateSql(arg_table, tablename, keyname);
+			sql += BaseClient.BaseOp.ReturnDeleteSql(arg_table, tablename, keyname);
+
+			if (sql.Length > 0) {
+				try {
+					ret = OrderCommon.ExcStr(sql);
+            
+					arg_table.AcceptChanges();
+				} catch (Exception ) {
+					ret = -1;
+				}
+			}
+
+			return ret;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string ReturnValu(string Arg_Select) {
+			string ret = "";
+
+			try {
+				OrderService aa = new OrderService();
+
+				ret = aa.ReturnValu(Arg_Select);
+			} catch (Exception) {
+				ret = "";
+			}
+
+			return ret;
+		}
+	}
+}
