@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using BaseClient;
 using Xunit;
 
@@ -18,6 +20,65 @@ namespace OrderTests
             Assert.True(BaseOp.BillReport.Rows.Count >= 4);
             Assert.False(BaseOp.Login("admin", "wrong"));
             Assert.False(BaseOp.Login("admin' or '1'='1", "x' or '1'='1"));
+        }
+
+        [Fact]
+        public void SaveSqlWritesAddedModifiedAndDeletedRowsAsLiterals()
+        {
+            long id1 = BaseOp.GetTableId("SFVJOB"), id2 = BaseOp.GetTableId("SFVJOB"), id3 = BaseOp.GetTableId("SFVJOB");
+            DataTable t = new DataTable();
+            t.Columns.Add("Jobid", typeof(long));
+            t.Columns.Add("jobno");
+            t.Columns.Add("Createday", typeof(DateTime));
+            t.Columns.Add("sumvol", typeof(decimal));
+            t.Rows.Add(id1, "A1", new DateTime(2026, 12, 1, 8, 30, 0), 1.5m);
+            t.Rows.Add(id2, "A2", DBNull.Value, 2m);
+            Assert.Equal(2, BaseOp.ExcStr(BaseOp.ReturnInsertSql(t, "SFVJOB", "Jobid")));
+            t.AcceptChanges();
+
+            t.Rows[0]["jobno"] = "O'Brien";
+            t.Rows[0]["sumvol"] = DBNull.Value;
+            t.Rows[1].Delete();
+            t.Rows.Add(id3, "A3", new DateTime(2026, 12, 2), 3.25m);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            string sql;
+            try
+            {
+                sql = BaseOp.ReturnSaveSql(t, "SFVJOB", "Jobid");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Contains("'O''Brien'", sql);
+            Assert.Contains("3.25", sql);
+            Assert.Equal(3, BaseOp.ExcStr(sql));
+
+            DataTable back = BaseOp.ReturnDataTable("select Jobid, jobno, Createday, sumvol from SFVJOB where Jobid in ({0},{1},{2}) order by Jobid", id1, id2, id3);
+            Assert.Equal(2, back.Rows.Count);
+            Assert.Equal("O'Brien", back.Rows[0]["jobno"]);
+            Assert.Equal(DBNull.Value, back.Rows[0]["sumvol"]);
+            Assert.Equal("2026-12-01 08:30:00", back.Rows[0]["Createday"]);
+            Assert.Equal(id3, back.Rows[1]["Jobid"]);
+            Assert.Equal(3.25m, back.Rows[1]["sumvol"]);
+        }
+
+        [Fact]
+        public void BillStatusRecordsBothKindsOfStatusRow()
+        {
+            long refid = BaseOp.GetTableId("SFVJOB");
+            Assert.Equal(1, PublicClass.BillStatus(refid, "08", "", "20261214 101010"));
+            Assert.Equal(1, PublicClass.BillStatus(refid, 77, "S1", "CGSB", ""));
+            DataTable rows = BaseOp.ReturnDataTable("select * from SST_ModuleRefStatus where refid={0} order by statusid", refid);
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal("08", rows.Rows[0]["opstatus"]);
+            Assert.Equal("20261214 101010", rows.Rows[0]["opdatetime"]);
+            Assert.Equal(DBNull.Value, rows.Rows[0]["newid"]);
+            Assert.Equal(77L, rows.Rows[1]["newid"]);
+            Assert.Equal("S1", rows.Rows[1]["storeid"]);
+            Assert.Equal("admin", rows.Rows[1]["userid"]);
+            Assert.Equal("MES", rows.Rows[1]["moduleid"]);
         }
     }
 }

@@ -13,6 +13,25 @@ namespace OrderLogic.OrderCommonService
     [WebServiceBinding(Name = "CommonWebServiceSoap", Namespace = "http://tempuri.org/")]
     public partial class CommonWebService : SoapHttpClientProtocol
     {
+        /// <summary>
+        /// An empty address (what OrderService gets while its address strings are hidden) leaves the
+        /// proxy without one, so its calls fail instead of its construction.
+        /// </summary>
+        public new string Url
+        {
+            get
+            {
+                return base.Url;
+            }
+            set
+            {
+                if (value != "")
+                {
+                    base.Url = value;
+                }
+            }
+        }
+
         [SoapDocumentMethod("http://tempuri.org/ReturnDataSet", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         [return: XmlElement(DataType = "base64Binary")]
         public byte[] ReturnDataSet(string tempStrSQL)
