@@ -90,14 +90,16 @@ namespace OrderLogic
                 }
                 sWhere = sWhere + " and a.Storetypeid in (" + storetypestr + ")";
             }
-            return arg_where + sWhere;
+            // The scope conditions go before a filter's own "order by", if it has one.
+            int li_order = arg_where.IndexOf(" order by ", StringComparison.OrdinalIgnoreCase);
+            return li_order < 0 ? arg_where + sWhere : arg_where.Insert(li_order, sWhere);
         }
 
 
         public DataTable RetrieveJobList(string arg_jobtype, string Arg_where)
         {
             string sql = "";
-            sql = "select * from FV_RetrieveJobList where Jobtype='" + (arg_jobtype ?? "").Replace("'", "''") + "'" + CreateWhere(arg_jobtype, Arg_where) + " @ ";
+            sql = "select * from FV_RetrieveJobList a where Jobtype='" + (arg_jobtype ?? "").Replace("'", "''") + "' and " + CreateWhere(arg_jobtype, Arg_where) + " @ ";
 
             return CallOrderService.ReturnDataTable(sql);
 
@@ -402,7 +404,7 @@ namespace OrderLogic
             ldtab.Columns.Add("refid", Type.GetType("System.Int64"));
             ldtab.Columns.Add("storeid", Type.GetType("System.Int64"));
             ldtab.Columns.Add("moduleid", Type.GetType("System.String"));
-            ldtab.Columns.Add("opdatetime", Type.GetType("System.DateTime"));
+            ldtab.Columns.Add("opdatetime", Type.GetType("System.String"));
             ldtab.Columns.Add("opstatus", Type.GetType("System.String"));
             ldtab.Columns.Add("computercode", Type.GetType("System.String"));
             ldtab.Columns.Add("machineid", Type.GetType("System.String"));

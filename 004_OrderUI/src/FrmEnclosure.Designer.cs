@@ -123,6 +123,7 @@ namespace OrderUI
             this.GridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridList.Size = new System.Drawing.Size(912, 429);
             this.GridList.TabIndex = 13;
+            this.GridList.DoubleClick += new System.EventHandler(this.GridList_DoubleClick);
             // 
             // pic
             // 
@@ -140,7 +141,7 @@ namespace OrderUI
             this.FileName.DefaultCellStyle = dataGridViewCellStyle4;
             this.FileName.FillWeight = 122.9188F;
             this.FileName.HeaderText = "文件名";
-            this.FileName.Name = "FileName";
+            this.FileName.Name = "Filename";
             this.FileName.ReadOnly = true;
             // 
             // FileSize
@@ -275,6 +276,7 @@ namespace OrderUI
             // 
             this.BackWorkUp.WorkerReportsProgress = true;
             this.BackWorkUp.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BackWorkUp_DoWork);
+            this.BackWorkUp.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BackWorkUp_ProgressChanged);
             this.BackWorkUp.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BackWorkUp_RunWorkerCompleted);
             // 
             // BackWorkRetrieve

@@ -217,6 +217,8 @@ namespace OrderUI
         /// <param name="sender">控件本省</param>
         private void FrmEnclosure_Load(object sender, EventArgs e)
         {
+            // Upload and delete start disabled; the user's button roles enable them.
+            BaseOp.ButtonRole(this);
             BeginWork();
         }
         #endregion

@@ -42,7 +42,7 @@ namespace OrderUI
             // On first load only bills created since midnight of the server's current day are
             // listed. Style 120 cut to ten characters gives a 'yyyy-MM-dd' string, so a bill
             // created at 09:30 today passes and one from 23:59 yesterday does not.
-            string Arg_where = " where IsDel=0 and Createtime>= convert(varchar(10),getdate(),120) order by jobdate desc";
+            string Arg_where = "IsDel=0 and Createtime>= convert(varchar(10),getdate(),120) order by jobdate desc";
             BeginWork(Arg_where);
             CreateReportPrint();
         } 
@@ -80,14 +80,14 @@ namespace OrderUI
         #region 本月 所有
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string Arg_where = " where IsDel=0 and Createtime>= convert(varchar(10),getdate(),120) order by jobdate desc";
+            string Arg_where = "IsDel=0 and Createtime>= convert(varchar(10),getdate(),120) order by jobdate desc";
             BeginWork(Arg_where);
         }
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
             // The cut-off is taken from the server clock one month back, so a wrong client clock
             // does not shift the range.
-            string Arg_where = " where IsDel=0 and Createtime>= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' order by createtime desc";
+            string Arg_where = "IsDel=0 and Createtime>= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' order by createtime desc";
             BeginWork(Arg_where);
         }
         private void Btn_Qry_Click(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace OrderUI
                 // Search covers bills created in the last three months and matches the declaration
                 // number or customer name. Single quotes are doubled, for example O'Neil becomes
                 // O''Neil, so the text stays inside the SQL literal.
-                string Arg_where = " where IsDel=0 and createtime>= dateadd(month,-3,getdate())"
+                string Arg_where = "IsDel=0 and createtime>= dateadd(month,-3,getdate())"
                     + " and (declareno like '%" + TxtSearch.Text.Replace("'", "''") + "%' or  csname like '%" + TxtSearch.Text.Replace("'", "''")
                     + "%')  order by createtime desc";
                 BeginWork(Arg_where);

@@ -858,7 +858,7 @@ namespace OrderUI
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Rbt_Three_Click(object sender, EventArgs e)
 		{
-			string qrywhere = "B.opdate>'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+			string qrywhere = "a.opdate>'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
 			BeginWork(qrywhere);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -928,7 +928,7 @@ namespace OrderUI
 			if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "")
 			{
 				string strKey = TxtSearch.Text.Replace("'", "''");
-				string strSearch = " B.entryno='" + strKey + "' or B.jobno like '%" + strKey + "%'";
+				string strSearch = " (a.entryno='" + strKey + "' or a.jobno like '%" + strKey + "%')";
 				BeginWork(strSearch);
 				TxtSearch.SelectAll();
 			}

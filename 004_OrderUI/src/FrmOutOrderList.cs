@@ -805,7 +805,7 @@ namespace OrderUI
             this.MainList.SetCol();
             BaseOp.ButtonRole(this);
             base.ActiveControl = this.MainList;
-            string arg_where = "where( deleted=0 and  advice=0 and storetype!='待配载') and billtype='IN'";
+            string arg_where = "( deleted=0 and  advice=0 and storetype!='待配载') and billtype='IN'";
             this.BeginWork(arg_where);
             this.CreateReportPrint();
         }
@@ -836,12 +836,12 @@ namespace OrderUI
         }
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string arg_where = "where( deleted=0 and  advice=0 and storetype!='待配载') and billtype='IN'";
+            string arg_where = "( deleted=0 and  advice=0 and storetype!='待配载') and billtype='IN'";
             this.BeginWork(arg_where);
         }
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string arg_where = "where( deleted=0 and  advice=0 ) and billtype='IN' and createtime>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00'";
+            string arg_where = "( deleted=0 and  advice=0 ) and billtype='IN' and createtime>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00'";
             this.BeginWork(arg_where);
         }
         private void Btn_Qry_Click(object sender, EventArgs e)
@@ -906,7 +906,7 @@ namespace OrderUI
         {
             if (e.KeyCode == Keys.Return && this.TxtSearch.Text.Trim() != "")
             {
-                string arg_where = "where( deleted=0 and  advice=0 )  and billtype='IN' and (  contractno  like '%" + this.TxtSearch.Text.Replace("'", "''") + "%'   or jobno  like '%" + this.TxtSearch.Text.Replace("'", "''") + "%' ";
+                string arg_where = "( deleted=0 and  advice=0 )  and billtype='IN' and (  contractno  like '%" + this.TxtSearch.Text.Replace("'", "''") + "%'   or jobno  like '%" + this.TxtSearch.Text.Replace("'", "''") + "%' )";
                 this.BeginWork(arg_where);
                 this.TxtSearch.SelectAll();
             }
@@ -1129,7 +1129,7 @@ namespace OrderUI
                 _item_id = ((dr["JobID"] == DBNull.Value) ? 0L : Int64.Parse(dr["JobID"].ToString()));
                 if (_item_id != 0L)
                 {
-                    dr["selec"] = arg_select;
+                    dr["selec"] = arg_select == 1 ? "true" : "false";
                 }
             }
         }
