@@ -1,4 +1,4 @@
-// Stand-in for the company's SOAP services (common service and file service) and
+// Stand-in for the company's SOAP services (common service, file service and report service) and
 // their database, which are not part of this repository. It answers SOAP 1.1 over HttpListener on
 // 127.0.0.1 and keeps its data in SQLite (created from schema.sql when missing) and its
 // attachment files in a folder of its own. Usage: mono OrderServer.exe <port> <data folder>
@@ -22,6 +22,7 @@ namespace OrderServer
             Db db = new Db(Path.Combine(data, "order.db"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
             CommonService common = new CommonService(db);
             FileService files = new FileService(Path.Combine(data, "files"));
+            ReportService reports = new ReportService(db);
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -47,6 +48,10 @@ namespace OrderServer
                     if (path.EndsWith("/OrderFile.asmx", StringComparison.OrdinalIgnoreCase))
                     {
                         result = files.Call(op, arg);
+                    }
+                    else if (path.EndsWith("/ReportService.asmx", StringComparison.OrdinalIgnoreCase))
+                    {
+                        result = reports.Call(op, arg);
                     }
                     else
                     {

@@ -65,3 +65,18 @@ INSERT INTO BillReport VALUES (3, 3, 3, 'IN', 'Jobbill', '指令单', '指令单
   'select ITEMROWNO as RowNo, * from SFVJOBITEM where JobID=xjobid order by ITEMROWNO @ select * from SFVJOB where Jobid=xjobid @', 10);
 INSERT INTO BillReport VALUES (4, 4, 4, 'OM01041', 'OM01041', '出口预报单', '出口预报单', 'OmOrder', 'OmOrder', 'OmOrder', 'OmOrder',
   'select ITEMROWNO as RowNo, * from SFVJOBITEM where JobID=xjobid order by ITEMROWNO @ select * from SFVJOB where Jobid=xjobid @', 10);
+
+-- Ledger of the report service (ReportService.cs). Subjects: Kind is assets, owes, equity, income or cost;
+-- Direction is the side of its balance (1 debit, -1 credit). Vouchers: one line per subject, date as yyyy-MM-dd,
+-- Csno (customer), Carno (truck), Maker and Auditing (1 audited) as Account_Log filters them
+CREATE TABLE Subjects (Subjectcode TEXT PRIMARY KEY, Subjectname TEXT, Kind TEXT, Direction INTEGER);
+CREATE TABLE Vouchers (Voucherid INTEGER PRIMARY KEY, Voucherdate TEXT, Subjectcode TEXT, Dept TEXT, Csno TEXT,
+  Feetype TEXT, Carno TEXT, Debit NUMERIC DEFAULT 0, Credit NUMERIC DEFAULT 0, Summary TEXT, Maker TEXT,
+  Auditing INTEGER DEFAULT 0);
+-- A small chart of accounts (no vouchers: runs and tests post their own)
+INSERT INTO Subjects VALUES ('1001', '库存现金', 'assets', 1);
+INSERT INTO Subjects VALUES ('1122', '应收账款', 'assets', 1);
+INSERT INTO Subjects VALUES ('2202', '应付账款', 'owes', -1);
+INSERT INTO Subjects VALUES ('4001', '实收资本', 'equity', -1);
+INSERT INTO Subjects VALUES ('6001', '主营业务收入', 'income', -1);
+INSERT INTO Subjects VALUES ('6401', '主营业务成本', 'cost', 1);
