@@ -30,11 +30,9 @@ namespace BaseClient
             // 
             // lbl_Caption
             // 
-            this.lbl_Caption.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
             this.lbl_Caption.BackColor = System.Drawing.Color.FromArgb(220, 235, 243);
             this.lbl_Caption.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.lbl_Caption.Location = new System.Drawing.Point(0, 0);
+            this.lbl_Caption.Dock = System.Windows.Forms.DockStyle.Top;
             this.lbl_Caption.Name = "lbl_Caption";
             this.lbl_Caption.Size = new System.Drawing.Size(300, 23);
             this.lbl_Caption.TabIndex = 0;
