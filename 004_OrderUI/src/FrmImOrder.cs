@@ -15,6 +15,38 @@ namespace OrderUI
 	/// </summary>
 	public partial class FrmImOrder : FrmBase
 	{
+		public FrmImOrder(long arg_JobID, System.Data.DataTable arg_table, bool arg_look)
+		{
+			Logic = new OparateJob();
+			InitializeComponent();
+			RetrieveRow(arg_JobID);
+			if (arg_look)
+			{
+				MainPanel.Enabled = false;
+				SumPanel.Enabled = false;
+				AddInfoPanel.Enabled = false;
+				PalPd.Enabled = false;
+			}
+		}
+		private void FrmImOrder_Load(object sender, System.EventArgs e)
+		{
+			GetAddinfo();
+			ActiveControl = sealno;
+			SetShowText();
+		}
+		// 调取单据：表头 Tables[0]，商品 Tables[1]；编辑区锁定
+		private void RetrieveRow(long arg_JobID)
+		{
+			MySet = Logic.RetrieveRow(arg_JobID);
+			Jobtype = MySet.Tables[0].Rows[0]["INS_JobType"].ToString();
+			MainList.DataSource = MySet.Tables[1];
+			DataBinds();
+			MainPanel.Enabled = false;
+			SumPanel.Enabled = false;
+			AddInfoPanel.Enabled = false;
+			PalPd.Enabled = false;
+			SetShowItem();
+		}
 		/// <summary>
 		/// Binds the header controls to MySet.Tables[0] and the goods-line controls to
 		/// MySet.Tables[1]. Tables are taken by position, so the dataset must hold header first and

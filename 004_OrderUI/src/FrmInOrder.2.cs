@@ -165,7 +165,7 @@ namespace OrderUI
             else
             {
                 PalPd.Location = new System.Drawing.Point(PalPd.Location.X, PalPd.Location.Y + 58);
-                PalPd.Size = new System.Drawing.Size(this.Size.Width, PalPd.Size.Height - 55);
+                PalPd.Size = new System.Drawing.Size(PalPd.Size.Width, PalPd.Size.Height - 55);
                 GrpPdList.Size = new System.Drawing.Size(GrpPdList.Size.Width, GrpPdList.Size.Height + 55);
                 Btn_AddPdInfo.Text = "显示报关单附加信息";
                 PdAddInfoPanel.Visible = false;

@@ -72,6 +72,75 @@ namespace OrderUI
             }
             SetShowItem();
         }
+        private void DataBinds()
+        {
+            jobno.DataBindings.Clear();
+            jobno.DataBindings.Add("Text", MySet.Tables[0], "jobno");
+            jobdate.DataBindings.Clear();
+            jobdate.DataBindings.Add("Text", MySet.Tables[0], "jobdate");
+            storetype.DataBindings.Clear();
+            storetype.DataBindings.Add("Text", MySet.Tables[0], "storetype");
+            creater.DataBindings.Clear();
+            creater.DataBindings.Add("Text", MySet.Tables[0], "creater");
+            consigner.DataBindings.Clear();
+            consigner.DataBindings.Add("Text", MySet.Tables[0], "consigner");
+            consignee.DataBindings.Clear();
+            consignee.DataBindings.Add("Text", MySet.Tables[0], "consignee");
+            tradeunit.DataBindings.Clear();
+            tradeunit.DataBindings.Add("Text", MySet.Tables[0], "tradeunit");
+            contractno.DataBindings.Clear();
+            contractno.DataBindings.Add("Text", MySet.Tables[0], "contractno");
+            supervisetype.DataBindings.Clear();
+            supervisetype.DataBindings.Add("Text", MySet.Tables[0], "supervisetype");
+            payment.DataBindings.Clear();
+            payment.DataBindings.Add("Text", MySet.Tables[0], "payment");
+            port.DataBindings.Clear();
+            port.DataBindings.Add("Text", MySet.Tables[0], "port");
+            arrive.DataBindings.Clear();
+            arrive.DataBindings.Add("Text", MySet.Tables[0], "arrive");
+            declaredate.DataBindings.Clear();
+            declaredate.DataBindings.Add("Text", MySet.Tables[0], "declaredate");
+            conveyancetype.DataBindings.Clear();
+            conveyancetype.DataBindings.Add("Text", MySet.Tables[0], "conveyancetype");
+            shipComnany.DataBindings.Clear();
+            shipComnany.DataBindings.Add("Text", MySet.Tables[0], "shipComnany");
+            shipname.DataBindings.Clear();
+            shipname.DataBindings.Add("Text", MySet.Tables[0], "shipname");
+            voyage.DataBindings.Clear();
+            voyage.DataBindings.Add("Text", MySet.Tables[0], "voyage");
+            bookingno.DataBindings.Clear();
+            bookingno.DataBindings.Add("Text", MySet.Tables[0], "bookingno");
+            sealno.DataBindings.Clear();
+            sealno.DataBindings.Add("Text", MySet.Tables[0], "Sealno");
+            truckno.DataBindings.Clear();
+            truckno.DataBindings.Add("Text", MySet.Tables[0], "truckno");
+            carno.DataBindings.Clear();
+            carno.DataBindings.Add("Text", MySet.Tables[0], "carno");
+            tanktype.DataBindings.Clear();
+            tanktype.DataBindings.Add("Text", MySet.Tables[0], "tanktype");
+            taxrefund.DataBindings.Clear();
+            taxrefund.DataBindings.Add("Text", MySet.Tables[0], "taxrefund");
+            intcustoms.DataBindings.Clear();
+            intcustoms.DataBindings.Add("Checked", MySet.Tables[0], "intcustoms");
+            storememo.DataBindings.Clear();
+            storememo.DataBindings.Add("Text", MySet.Tables[0], "storememo");
+            sumqty.DataBindings.Clear();
+            sumqty.DataBindings.Add("Text", MySet.Tables[0], "sumqty");
+            sumnetweight.DataBindings.Clear();
+            sumnetweight.DataBindings.Add("Text", MySet.Tables[0], "sumnetweight");
+            sumgrossweight.DataBindings.Clear();
+            sumgrossweight.DataBindings.Add("Text", MySet.Tables[0], "sumgrossweight");
+            sumvol.DataBindings.Clear();
+            sumvol.DataBindings.Add("Text", MySet.Tables[0], "sumvol");
+            handno.DataBindings.Clear();
+            handno.DataBindings.Add("Text", MySet.Tables[0], "handno");
+            invoiceno.DataBindings.Clear();
+            invoiceno.DataBindings.Add("Text", MySet.Tables[0], "invoiceno");
+            TradeCountry.DataBindings.Clear();
+            TradeCountry.DataBindings.Add("Text", MySet.Tables[0], "TradeCountry");
+            bargaintype.DataBindings.Clear();
+            bargaintype.DataBindings.Add("Text", MySet.Tables[0], "bargaintype");
+        }
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -479,7 +479,7 @@ namespace OrderUI
 			// selec
 			// 
 			this.selec.DataPropertyName = "selec";
-			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.selec.Frozen = true;
 			this.selec.HeaderText = "";
 			this.selec.Name = "selec";

@@ -472,7 +472,7 @@ namespace OrderUI
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "false";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace MyControls
+{
+    public class MyToolStripDropDownButton : ToolStripDropDownButton
+    {
+    }
+}
