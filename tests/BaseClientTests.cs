@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using BaseClient;
 using Xunit;
 
@@ -79,6 +81,38 @@ namespace OrderTests
             Assert.Equal("S1", rows.Rows[1]["storeid"]);
             Assert.Equal("admin", rows.Rows[1]["userid"]);
             Assert.Equal("MES", rows.Rows[1]["moduleid"]);
+        }
+
+        [Fact]
+        public void ButtonRoleHidesDeniedControlsAndShowsAllowedItems()
+        {
+            using (Form form = new Form())
+            {
+                form.Name = "FrmRoleTest";
+                Button denied = new Button();
+                denied.Name = "Btn_Del";
+                ToolStrip strip = new ToolStrip();
+                ToolStripButton allowed = new ToolStripButton();
+                allowed.Name = "Btn_New";
+                allowed.Visible = false;
+                allowed.Enabled = false;
+                strip.Items.Add(allowed);
+                form.Controls.Add(denied);
+                form.Controls.Add(strip);
+                form.Show();
+                OrderUITests.WithRoles(form.Name, "Btn_Del", "Btn_New", () => BaseOp.ButtonRole(form));
+                Assert.False(denied.Visible || denied.Enabled);
+                Assert.True(allowed.Available && allowed.Enabled);
+            }
+        }
+
+        [Fact]
+        public void CodeViewFiltersByCodeType()
+        {
+            DataView codes = BaseOp.CodeView("TANKTYPE");
+            Assert.Equal("Code", codes.Table.Columns[0].ColumnName);
+            Assert.Equal(new[] { "20GP", "40GP", "40HC" }, codes.Cast<DataRowView>().Select(r => r["Code"]));
+            Assert.Empty(BaseOp.CodeView("O'B"));
         }
     }
 }

@@ -172,6 +172,8 @@ namespace OrderUI
                 {
                     return;
                 }
+                // Continuing sends the file the worker skipped, over the stored one.
+                intResult = Op.Decompress(Op.Compress(ZipFile), this.strDir, strFilename);
             }
             // Reloads the list before the message so the grid shows the new file; the reload is
             // skipped if one is still running.

@@ -380,17 +380,17 @@ namespace OrderUI
             string colname = TruckGrid.Columns[e.ColumnIndex].Name;
             if (colname == "Dgvtruckno")
             {
-                // The old value comes from the bound DataRow's Original version. The new value
-                // comes from the edited cell.
+                // The old value comes from the bound DataRow's Original version (none for a row added
+                // with New). The new value comes from the edited cell.
                 DataRow rownewtruck = ((DataRowView)this.TruckGrid.Rows[TruckGrid.CurrentRow.Index].DataBoundItem).Row;
-                string oldtruckno = rownewtruck["TRUCKNO", DataRowVersion.Original] == System.DBNull.Value ? "" : rownewtruck["TRUCKNO", DataRowVersion.Original].ToString();
+                string oldtruckno = !rownewtruck.HasVersion(DataRowVersion.Original) || rownewtruck["TRUCKNO", DataRowVersion.Original] == System.DBNull.Value ? "" : rownewtruck["TRUCKNO", DataRowVersion.Original].ToString();
                 string newtruckno = TruckGrid["Dgvtruckno", e.RowIndex].Value == null ? "" : TruckGrid["Dgvtruckno", e.RowIndex].Value.ToString();
                 SetTruckno(oldtruckno, newtruckno);
             }
             if (colname == "Dgvtanktype")
             {
                 DataRow rownewtruck = ((DataRowView)this.TruckGrid.Rows[TruckGrid.CurrentRow.Index].DataBoundItem).Row;
-                string oldtanktype = rownewtruck["TANKTYPE", DataRowVersion.Original] == System.DBNull.Value ? "" : rownewtruck["TANKTYPE", DataRowVersion.Original].ToString();
+                string oldtanktype = !rownewtruck.HasVersion(DataRowVersion.Original) || rownewtruck["TANKTYPE", DataRowVersion.Original] == System.DBNull.Value ? "" : rownewtruck["TANKTYPE", DataRowVersion.Original].ToString();
                 string newtanktype = TruckGrid["Dgvtanktype", e.RowIndex].Value == null ? "" : TruckGrid["Dgvtanktype", e.RowIndex].Value.ToString();
                 Settanktype(oldtanktype, newtanktype);
             }

@@ -22,6 +22,48 @@ namespace MyControls
         /// </summary>
         public bool IsShowMenu { get; set; }
 
+        private object editText;
+        private object keepValue;
+        private bool keep;
+        private bool restoring;
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            editText = this[e.ColumnIndex, e.RowIndex].FormattedValue;
+        }
+
+        // Mono 结束编辑时即使没有修改也写回编辑框的值并报值改变：未修改的编辑留下单元格当前的值，不报改变
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            keep = IsCurrentCellInEditMode && Equals(e.FormattedValue, editText);
+            keepValue = this[e.ColumnIndex, e.RowIndex].Value;
+            base.OnCellValidating(e);
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            keep = false;
+            base.OnCellEndEdit(e);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (restoring)
+            {
+                return;
+            }
+            if (keep)
+            {
+                keep = false;
+                restoring = true;
+                this[e.ColumnIndex, e.RowIndex].Value = keepValue;
+                restoring = false;
+                return;
+            }
+            base.OnCellValueChanged(e);
+        }
+
         public MyDataGridView()
         {
             sumLine.Visible = false;
