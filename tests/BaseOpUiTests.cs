@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
 using NPOI.HSSF.UserModel;
@@ -14,29 +12,6 @@ namespace OrderTests
 {
     public class BaseOpUiTests
     {
-        // Runs arg_act on the next modal window (dialog, message box, preview) and closes it.
-        private static void OnDialog(Action<Form> arg_act)
-        {
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (form != null)
-                {
-                    timer.Dispose();
-                    arg_act(form);
-                    form.Close();
-                }
-            };
-            timer.Start();
-        }
-
-        private static IEnumerable<Control> All(Control arg_parent)
-        {
-            return arg_parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
         [Fact]
         public void ExportWritesTheVisibleColumnsAsShown()
         {
@@ -59,17 +34,18 @@ namespace OrderTests
                 string ls_file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
 
                 // Closing the dialog cancels: nothing is written.
-                OnDialog(f => { });
+                Ui.Answer(f => f.Close());
                 BaseOp.ExportToExcel(grid, "导出单", false);
                 Assert.False(File.Exists("导出单.xls"));
 
                 string ls_default = null;
-                OnDialog(f =>
+                Ui.Answer(f =>
                 {
-                    ComboBox name = All(f).OfType<ComboBox>().First(c => c.Text.EndsWith(".xls"));
+                    ComboBox name = Ui.All(f).OfType<ComboBox>().First(c => c.Text.EndsWith(".xls"));
                     ls_default = name.Text;
                     name.Text = ls_file;
-                    ((Button)All(f).First(c => c.Text == "Save")).PerformClick();
+                    Ui.Click(f, "Save");
+                    f.Close();
                 });
                 BaseOp.ExportToExcel(grid, "导出单", false);
                 Assert.Equal("导出单.xls", ls_default);
@@ -90,7 +66,11 @@ namespace OrderTests
         public void PrintPreviewsEachTableOrSaysThereIsNothing()
         {
             string ls_msg = null;
-            OnDialog(f => ls_msg = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+            Ui.Answer(f =>
+            {
+                ls_msg = Ui.MessageText(f);
+                f.Close();
+            });
             BaseOp.Print(null, "ImOrder.frx", "", "");
             Assert.Equal("没有可打印的数据", ls_msg);
 
@@ -99,10 +79,11 @@ namespace OrderTests
             ds.Tables.Add("Goods").Columns.Add("GoodsName");
             string ls_caption = null;
             string[] tabs = null;
-            OnDialog(f =>
+            Ui.Answer(f =>
             {
                 ls_caption = f.Text;
-                tabs = All(f).OfType<TabPage>().Select(p => p.Text).ToArray();
+                tabs = Ui.All(f).OfType<TabPage>().Select(p => p.Text).ToArray();
+                f.Close();
             });
             BaseOp.Print(ds, "ImOrder.frx", "", "");
             Assert.Equal("ImOrder.frx", ls_caption);

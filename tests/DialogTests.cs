@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using OrderUI;
 using Xunit;
@@ -37,20 +36,14 @@ namespace OrderTests
         private static string Ok(DataGridView arg_grid)
         {
             string ls_msg = "";
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            using (Ui.Answer(f =>
             {
-                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (box != null)
-                {
-                    timer.Stop();
-                    ls_msg = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            Press(arg_grid, "Btn_Ok");
-            timer.Dispose();
+                ls_msg = Ui.MessageText(f);
+                f.Close();
+            }))
+            {
+                Press(arg_grid, "Btn_Ok");
+            }
             return ls_msg;
         }
 
@@ -208,11 +201,7 @@ namespace OrderTests
                 frm.Show();
                 PictureBox pic = (PictureBox)frm.Controls.Find("PicShow", true)[0];
                 // The picture loads in the background; InitialImage stands in meanwhile
-                for (int i = 0; i < 50 && (pic.Image == null || pic.Image == pic.InitialImage); i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(100);
-                }
+                Ui.Pump(() => pic.Image != null && pic.Image != pic.InitialImage);
                 Assert.Equal(new Size(40, 30), pic.Image.Size);
                 Assert.Equal(Color.Red.ToArgb(), ((Bitmap)pic.Image).GetPixel(20, 15).ToArgb());
             }

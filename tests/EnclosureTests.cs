@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BaseClient;
 using OrderLogic;
@@ -30,57 +29,13 @@ namespace OrderTests
             Directory.Delete(Local, true);
         }
 
-        private static IEnumerable<Control> All(Control arg_parent)
-        {
-            return arg_parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static T Field<T>(object arg_obj, string arg_name)
-        {
-            return (T)arg_obj.GetType().GetField(arg_name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(arg_obj);
-        }
-
-        private static void Click(Form arg_form, string arg_text)
-        {
-            All(arg_form).OfType<Button>().First(b => b.Text.Replace("&", "") == arg_text).PerformClick();
-        }
-
-        // Acts on the next modal windows in turn, from timers, as a user would. A timer does not
-        // tick again inside its own handler, so each window gets a fresh one.
-        private static void Answer(params Action<Form>[] arg_acts)
-        {
-            Answer(new HashSet<Form>(), new Queue<Action<Form>>(arg_acts));
-        }
-
-        private static void Answer(HashSet<Form> arg_seen, Queue<Action<Form>> arg_acts)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !arg_seen.Contains(f));
-                if (form != null)
-                {
-                    timer.Dispose();
-                    arg_seen.Add(form);
-                    Action<Form> act = arg_acts.Dequeue();
-                    if (arg_acts.Count > 0)
-                    {
-                        Answer(arg_seen, arg_acts);
-                    }
-                    act(form);
-                }
-            };
-            timer.Start();
-        }
-
         // Records the message box's text and presses one of its buttons.
         private Action<Form> Reply(string arg_button)
         {
             return f =>
             {
-                Said.Add(Field<string>(f, "msgbox_text"));
-                Click(f, arg_button);
+                Said.Add(Ui.MessageText(f));
+                Ui.Click(f, arg_button);
             };
         }
 
@@ -88,20 +43,9 @@ namespace OrderTests
         {
             return f =>
             {
-                All(f).OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = arg_file;
-                Click(f, "Open");
+                Ui.All(f).OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = arg_file;
+                Ui.Click(f, "Open");
             };
-        }
-
-        private static void Pump(Func<bool> arg_done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!arg_done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
 
         private string Write(string arg_name, string arg_text)
@@ -119,9 +63,9 @@ namespace OrderTests
             Assert.True(Files.Decompress(Files.Compress(Write("b.txt", "old")), arg_dir, "b.txt") > 0);
             FrmEnclosure frm = new FrmEnclosure(id, arg_dir);
             frm.Show();
-            Pump(() => !Field<BackgroundWorker>(frm, "BackWorkRetrieve").IsBusy);
+            Ui.Pump(() => !Ui.Field<BackgroundWorker>(frm, "BackWorkRetrieve").IsBusy);
             // Hidden only once every row got its icon (none here) from SHGetFileInfo.
-            Assert.False(Field<Control>(frm, "myloading").Visible);
+            Assert.False(Ui.Field<Control>(frm, "myloading").Visible);
             return frm;
         }
 
@@ -133,7 +77,7 @@ namespace OrderTests
 
         private static Button Button(FrmEnclosure arg_frm, string arg_name)
         {
-            return Field<Button>(arg_frm, arg_name);
+            return Ui.Field<Button>(arg_frm, arg_name);
         }
 
         [Fact]
@@ -142,9 +86,9 @@ namespace OrderTests
             string ls_dir;
             using (FrmEnclosure frm = Open(out ls_dir))
             {
-                Answer(Pick(Write("a.txt", "附件内容")), Reply("OK"));
+                Ui.Answer(Pick(Write("a.txt", "附件内容")), Reply("OK"));
                 Button(frm, "Btn_New").PerformClick();
-                Pump(() => Said.Count == 1 && !Field<BackgroundWorker>(frm, "BackWorkRetrieve").IsBusy);
+                Ui.Pump(() => Said.Count == 1 && !Ui.Field<BackgroundWorker>(frm, "BackWorkRetrieve").IsBusy);
                 Assert.Equal(new[] { "上传成功" }, Said);
                 string[] ls_row = Rows(frm).Single(r => r[0] == "a.txt");
                 Assert.Equal(new[] { "a.txt", "12", ".txt" }, ls_row);
@@ -152,19 +96,19 @@ namespace OrderTests
                 frm.GridList.CurrentCell = frm.GridList["Filename", Rows(frm).ToList().FindIndex(r => r[0] == "a.txt")];
                 string ls_target = Path.Combine(Local, "down");
                 Directory.CreateDirectory(ls_target);
-                Answer(f =>
+                Ui.Answer(f =>
                 {
-                    Field<FolderBrowserDialog>(f, "owner").SelectedPath = ls_target;
-                    Click(f, "OK");
+                    Ui.Field<FolderBrowserDialog>(f, "owner").SelectedPath = ls_target;
+                    Ui.Click(f, "OK");
                 }, Reply("No"));
                 Button(frm, "Btn_Down").PerformClick();
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FrmLoadingProgress);
-                Pump(() => Said.Count == 2);
+                Ui.Pump(() => Said.Count == 2);
                 Assert.Equal("下载成功,是否打开文件？", Said[1]);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmLoadingProgress);
                 Assert.Equal("附件内容", File.ReadAllText(Path.Combine(ls_target, "a.txt")));
 
-                Answer(Reply("Yes"));
+                Ui.Answer(Reply("Yes"));
                 Button(frm, "Btn_Del").PerformClick();
                 Assert.Equal("确定删除附件a.txt", Said[2]);
                 Assert.Equal(new[] { "b.txt" }, Rows(frm).Select(r => r[0]));
@@ -184,9 +128,9 @@ namespace OrderTests
                 string ls_new = Path.Combine(Local, "new");
                 Directory.CreateDirectory(ls_new);
                 File.WriteAllText(Path.Combine(ls_new, "b.txt"), "new");
-                Answer(Pick(Path.Combine(ls_new, "b.txt")), Reply("Yes"), Reply("OK"));
+                Ui.Answer(Pick(Path.Combine(ls_new, "b.txt")), Reply("Yes"), Reply("OK"));
                 Button(frm, "Btn_New").PerformClick();
-                Pump(() => Said.Count == 2);
+                Ui.Pump(() => Said.Count == 2);
                 Assert.Equal(new[] { "该附件已上传,是否继续上传", "上传成功" }, Said);
                 string ls_back = Path.Combine(Local, "back.txt");
                 Files.Decompress(Files.Compress(ls_dir, "b.txt"), ls_back);
@@ -215,14 +159,14 @@ namespace OrderTests
             using (FrmBackMemo frm = new FrmBackMemo())
             {
                 bool lb_open = false;
-                Answer(f =>
+                Ui.Answer(f =>
                 {
-                    TextBox memo = All(f).OfType<TextBox>().First(t => t.Name == "TxtMemo");
+                    TextBox memo = Ui.All(f).OfType<TextBox>().First(t => t.Name == "TxtMemo");
                     memo.Text = "  ";
-                    Click(f, "确定");
+                    Ui.Click(f, "确定");
                     lb_open = f.Visible && f.DialogResult != DialogResult.OK;
                     memo.Text = "报关单有误";
-                    Click(f, "确定");
+                    Ui.Click(f, "确定");
                 }, Reply("OK"));
                 Assert.Equal(DialogResult.OK, frm.ShowDialog());
                 Assert.True(lb_open);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
 using OrderUI;
@@ -43,27 +42,21 @@ namespace OrderTests
         public void StartRefusesAWrongPasswordAndOpensNoList()
         {
             List<string> shown = new List<string>();
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault();
-                if (form != null)
-                {
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    shown.Add(text != null ? (string)text.GetValue(form) : form.Name);
-                    form.Close();
-                }
-            };
             BaseOp.WriteIniData("Login", "Password", "wrong");
+            // Any window is answered: a list opened by mistake is closed and named.
             try
             {
-                timer.Start();
-                typeof(FrmImOrderList).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+                using (Ui.AnswerAny(f =>
+                {
+                    shown.Add(Ui.MessageText(f));
+                    f.Close();
+                }))
+                {
+                    typeof(FrmImOrderList).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+                }
             }
             finally
             {
-                timer.Dispose();
                 BaseOp.WriteIniData("Login", "Password", "admin");
             }
             Assert.Equal(new[] { "用户名或密码错误" }, shown);
@@ -85,11 +78,7 @@ namespace OrderTests
                 {
                     list.Show();
                     Application.DoEvents();
-                    for (int i = 0; i < 300 && Application.OpenForms.OfType<FrmMessage>().Any(); i++)
-                    {
-                        System.Threading.Thread.Sleep(50);
-                        Application.DoEvents();
-                    }
+                    Ui.Pump(() => !Application.OpenForms.OfType<FrmMessage>().Any());
                 });
                 Assert.False(Item(list, arg_deny).Available);
                 Assert.True(Item(list, "Btn_Out").Available);
