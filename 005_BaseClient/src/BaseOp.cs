@@ -47,25 +47,44 @@ namespace BaseClient
         }
 
         /// <summary>
-        /// 返回 [arg_section] 节中 arg_key 的值；节或键不存在时返回 arg_default
+        /// [arg_section] 节中 arg_key 所在的行，没有时为 -1；arg_end 为该节最后一个非空行，没有该节时为 -1
         /// </summary>
-        public static string ReadIniData(string arg_section, string arg_key, string arg_default)
+        private static int IniFind(List<string> arg_lines, string arg_section, string arg_key, out int arg_end)
         {
             string ls_section = "";
-            foreach (string ls_line in IniLines())
+            arg_end = -1;
+            for (int i = 0; i < arg_lines.Count; i++)
             {
-                string ls_text = ls_line.Trim();
+                string ls_text = arg_lines[i].Trim();
                 if (ls_text.StartsWith("[") && ls_text.EndsWith("]"))
                 {
                     ls_section = ls_text.Substring(1, ls_text.Length - 2).Trim();
                 }
-                else if (ls_text.Contains("=") && string.Equals(ls_section, arg_section, StringComparison.OrdinalIgnoreCase)
-                    && string.Equals(ls_text.Substring(0, ls_text.IndexOf('=')).Trim(), arg_key, StringComparison.OrdinalIgnoreCase))
+                if (!string.Equals(ls_section, arg_section, StringComparison.OrdinalIgnoreCase))
                 {
-                    return ls_text.Substring(ls_text.IndexOf('=') + 1).Trim();
+                    continue;
+                }
+                if (ls_text.Contains("=") && string.Equals(ls_text.Substring(0, ls_text.IndexOf('=')).Trim(), arg_key, StringComparison.OrdinalIgnoreCase))
+                {
+                    return i;
+                }
+                if (ls_text != "")
+                {
+                    arg_end = i;
                 }
             }
-            return arg_default;
+            return -1;
+        }
+
+        /// <summary>
+        /// 返回 [arg_section] 节中 arg_key 的值；节或键不存在时返回 arg_default
+        /// </summary>
+        public static string ReadIniData(string arg_section, string arg_key, string arg_default)
+        {
+            List<string> lines = IniLines();
+            int li_end;
+            int li_line = IniFind(lines, arg_section, arg_key, out li_end);
+            return li_line < 0 ? arg_default : lines[li_line].Substring(lines[li_line].IndexOf('=') + 1).Trim();
         }
 
         /// <summary>
@@ -74,35 +93,21 @@ namespace BaseClient
         public static bool WriteIniData(string arg_section, string arg_key, string arg_value)
         {
             List<string> lines = IniLines();
-            string ls_section = "";
-            int li_end = -1;
-            for (int i = 0; i < lines.Count; i++)
+            int li_end;
+            int li_line = IniFind(lines, arg_section, arg_key, out li_end);
+            if (li_line >= 0)
             {
-                string ls_text = lines[i].Trim();
-                if (ls_text.StartsWith("[") && ls_text.EndsWith("]"))
-                {
-                    ls_section = ls_text.Substring(1, ls_text.Length - 2).Trim();
-                }
-                else if (string.Equals(ls_section, arg_section, StringComparison.OrdinalIgnoreCase))
-                {
-                    if (ls_text.Contains("=") && string.Equals(ls_text.Substring(0, ls_text.IndexOf('=')).Trim(), arg_key, StringComparison.OrdinalIgnoreCase))
-                    {
-                        lines[i] = arg_key + "=" + arg_value;
-                        File.WriteAllLines(IniFile, lines, Encoding.UTF8);
-                        return true;
-                    }
-                }
-                if (string.Equals(ls_section, arg_section, StringComparison.OrdinalIgnoreCase) && ls_text != "")
-                {
-                    li_end = i;
-                }
+                lines[li_line] = arg_key + "=" + arg_value;
             }
-            if (li_end < 0)
+            else
             {
-                lines.Add("[" + arg_section + "]");
-                li_end = lines.Count - 1;
+                if (li_end < 0)
+                {
+                    lines.Add("[" + arg_section + "]");
+                    li_end = lines.Count - 1;
+                }
+                lines.Insert(li_end + 1, arg_key + "=" + arg_value);
             }
-            lines.Insert(li_end + 1, arg_key + "=" + arg_value);
             File.WriteAllLines(IniFile, lines, Encoding.UTF8);
             return true;
         }

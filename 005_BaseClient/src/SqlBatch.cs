@@ -27,13 +27,9 @@ namespace BaseClient
         {
             foreach (DataRowState state in new[] { DataRowState.Added, DataRowState.Modified, DataRowState.Deleted })
             {
-                List<object> values = new List<object>();
-                string sql = BaseOp.SaveSql(arg_table, arg_tablename, arg_keyname, state, v => { values.Add(v); return "{" + (values.Count - 1) + "}"; });
-                foreach (string ls_sql in sql.Split(new[] { ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
-                {
-                    Sqls.Add(Bind(ls_sql, values.ToArray(), Paras.Count));
-                }
-                Paras.AddRange(Values(values.ToArray()));
+                // 每个值直接写成它的参数名
+                string sql = BaseOp.SaveSql(arg_table, arg_tablename, arg_keyname, state, v => { Paras.Add(Text(v)); return "@p" + (Paras.Count - 1); });
+                Sqls.AddRange(sql.Split(new[] { ";\r\n" }, StringSplitOptions.RemoveEmptyEntries));
             }
         }
 

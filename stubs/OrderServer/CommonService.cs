@@ -31,7 +31,6 @@ namespace OrderServer
                     }
                     return Db.Pack(tables.ToArray());
                 case "ExcStr":
-                    return Db.Execute(new[] { arg.Text(0) }, new string[0]);
                 case "ExecuteSql":
                     return Db.Execute(new[] { arg.Text(0) }, new string[0]);
                 case "ReturnString":
