@@ -1,5 +1,8 @@
+using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MyControls;
 using Xunit;
@@ -82,8 +85,12 @@ namespace OrderTests
                 grid.BeginEdit(true);
                 ListBox list = grid.Controls.OfType<ListBox>().Single();
                 Assert.True(list.Visible);
-                list.SelectedIndex = 1;
-                grid.EndEdit();
+                // 鼠标点第二行：按下、抬起两条消息，按真实点击的顺序送到列表
+                Rectangle item = list.GetItemRectangle(1);
+                IntPtr at = (IntPtr)((item.Y + item.Height / 2) << 16 | (item.X + 5));
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x201, (IntPtr)1, at) });
+                wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x202, IntPtr.Zero, at) });
                 Assert.Equal("40HC", grid["Dgvtanktype", 0].Value);
                 Assert.False(list.Visible);
                 Assert.Equal(2, changed);

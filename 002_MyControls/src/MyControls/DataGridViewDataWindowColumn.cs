@@ -49,15 +49,15 @@ namespace MyControls
             if (list == null)
             {
                 list = new ListBox();
-                // 选中的行值进编辑框，点击即确认
-                list.SelectedIndexChanged += delegate
+                // 点击的行值进编辑框并确认（Mono 在 Click 之后才发 SelectedIndexChanged）
+                list.Click += delegate
                 {
                     if (list.SelectedIndex >= 0 && DataGridView.EditingControl != null)
                     {
                         DataGridView.EditingControl.Text = Dt.Rows[list.SelectedIndex][Field].ToString();
                     }
+                    DataGridView.EndEdit();
                 };
-                list.Click += delegate { DataGridView.EndEdit(); };
             }
             list.Items.Clear();
             foreach (DataRow row in Dt.Rows)
