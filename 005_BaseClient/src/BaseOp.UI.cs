@@ -13,7 +13,7 @@ namespace BaseClient
     public static partial class BaseOp
     {
         /// <summary>
-        /// 预览报表 arg_reportfile（在目录 arg_path 下，空为当前目录）；arg_title 为预览窗口标题，可空
+        /// 预览报表 arg_reportfile（在目录 arg_path 下，空为当前目录）；arg_title 不用（调用方都传空）
         /// </summary>
         public static void Print(DataSet arg_ds, string arg_reportfile, string arg_path, string arg_title)
         {
@@ -26,7 +26,7 @@ namespace BaseClient
             {
                 report.Load(Path.Combine(arg_path, arg_reportfile));
                 report.RegisterData(arg_ds);
-                report.Show(arg_title);
+                report.Show();
             }
         }
 

@@ -11,7 +11,6 @@ namespace JobUI
     public class FrmImJob : BaseClient.FrmBase
     {
         private long jobid;
-        private DataTable table;
         private bool look;
         private System.Windows.Forms.Label lbl_Jobid;
         private System.Windows.Forms.TextBox Jobid;
@@ -44,7 +43,6 @@ namespace JobUI
         {
             InitializeComponent();
             jobid = arg_jobid;
-            table = arg_table;
             look = arg_look;
         }
 

@@ -24,10 +24,10 @@ namespace FastReport
         }
 
         // Modal preview: one read-only grid per table.
-        public void Show(string title)
+        public void Show()
         {
             preview = new Form();
-            preview.Text = (title == "" ? "" : title + " - ") + fileName;
+            preview.Text = fileName;
             preview.Size = new System.Drawing.Size(800, 600);
             preview.StartPosition = FormStartPosition.CenterScreen;
             TabControl tabs = new TabControl();

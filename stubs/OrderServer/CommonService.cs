@@ -1,7 +1,6 @@
 // Part of the server stand-in (see Program.cs): the common service. Given SQL runs as sent;
 // the stand-in's own SQL and BaseClient's statements bind their values.
 using System;
-using System.Collections.Generic;
 using System.Data;
 
 namespace OrderServer
@@ -19,19 +18,7 @@ namespace OrderServer
         {
             switch (op)
             {
-                case "ReturnDataSet":
-                    // Each select between '@' separators gives one table.
-                    List<DataTable> tables = new List<DataTable>();
-                    foreach (string sql in arg.Text(0).Split('@'))
-                    {
-                        if (sql.Trim() != "")
-                        {
-                            tables.Add(Db.Query(sql));
-                        }
-                    }
-                    return Db.Pack(tables.ToArray());
                 case "ExcStr":
-                case "ExecuteSql":
                     return Db.Execute(new[] { arg.Text(0) }, new string[0]);
                 case "ReturnString":
                     DataTable table = Db.Query(arg.Text(0));
@@ -42,8 +29,6 @@ namespace OrderServer
                     return Convert.ToInt64(Db.Query("select MaxId from SysTableId where TableName = @p0", arg.Text(0)).Rows[0][0]);
                 case "GetServerDate":
                     return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                case "NowTime":
-                    return DateTime.Now;
                 case "Login":
                     return Db.Pack(Db.Query("select Userid, Userno, Username, Orgid, UserTel from Users where Userno = @p0 and Password = @p1", arg.Text(0), arg.Text(1)));
                 case "ReturnDataSetPara":

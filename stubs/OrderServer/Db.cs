@@ -134,14 +134,11 @@ namespace OrderServer
             return cmd;
         }
 
-        public static byte[] Pack(params DataTable[] tables)
+        public static byte[] Pack(DataTable table)
         {
             DataSet ds = new DataSet();
-            foreach (DataTable table in tables)
-            {
-                table.TableName = "Table" + (ds.Tables.Count == 0 ? "" : ds.Tables.Count.ToString());
-                ds.Tables.Add(table);
-            }
+            table.TableName = "Table";
+            ds.Tables.Add(table);
             MemoryStream bytes = new MemoryStream();
             using (GZipStream gzip = new GZipStream(bytes, CompressionMode.Compress))
             {

@@ -84,10 +84,6 @@ namespace OrderServer
             {
                 text = (bool)value ? "true" : "false";
             }
-            else if (value is DateTime)
-            {
-                text = XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.Local);
-            }
             else
             {
                 text = SecurityElement.Escape(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
@@ -133,11 +129,6 @@ namespace OrderServer
         public string Text(int i)
         {
             return i >= Items.Count || IsNil(Items[i]) ? null : Items[i].InnerText;
-        }
-
-        public int Int(int i)
-        {
-            return int.Parse(Text(i));
         }
 
         public byte[] Bytes(int i)
