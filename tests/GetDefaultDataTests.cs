@@ -71,6 +71,17 @@ namespace OrderTests
             Assert.Equal(untouched, row.Table.Columns.Cast<DataColumn>().Where(c => row.IsNull(c)).Select(c => c.ColumnName));
         }
 
+        // One instance reads each bill type's own file, not the first one it read
+        [Fact]
+        public void OneInstanceCopiesEachBillTypesOwnDefaults()
+        {
+            GetDefaultData data = new GetDefaultData();
+            data.GetMainData("malein", NewRow());
+            DataRow row = NewRow();
+            data.GetMainData("saleout", row);
+            Assert.Equal("0", row["_11_callgood_per_handheld"]);
+        }
+
         [Fact]
         public void UnknownTypeHasNoFileAndLeavesTheRowUntouched()
         {

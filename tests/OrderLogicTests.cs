@@ -24,6 +24,18 @@ namespace OrderTests
             Assert.Equal(0, logic.GetJobID(order));
         }
 
+        // The common service cannot be reached here (its address is hidden), so every save fails
+        [Fact]
+        public void OrderCommonKeepsTheEditsOfAFailedSave()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("statusid", typeof(long));
+            table.Columns.Add("memo", typeof(string));
+            table.Rows.Add(1L, "memo");
+            Assert.Equal(-1, OrderCommon.PublicSaveData(table, "SST_ModuleRefStatus", "statusid"));
+            Assert.Equal(System.Data.DataRowState.Added, table.Rows[0].RowState);
+        }
+
         [Fact]
         public void OrderfileServiceUploadsListsDownloadsRenamesAndDeletes()
         {

@@ -10,9 +10,8 @@ namespace OrderLogic
 		public void GetMainData(string arg_billtype,DataRow arg_row)
 		{
 			IniData(arg_billtype);
-			// The table is never cleared between calls, so rows from earlier reads stay in it and
-			// Rows[0] stays the first row ever loaded into this instance. A missing file or a file
-			// with no rows leaves the target row untouched.
+			// IniData starts a fresh table on every call, so Rows[0] is the row of this bill type's
+			// file. A missing file or a file with no rows leaves the target row untouched.
 			if (Defaulttable==null || Defaulttable.Rows.Count==0)
 				return;
 			// Only the four known bill types copy anything; any other value falls through and
@@ -69,8 +68,7 @@ namespace OrderLogic
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void GetPdData(string arg_billtype,DataRow arg_row)
 		{
-			// This reads the file again on every call, so calling GetMainData and then GetPdData
-			// on the same instance loads the XML twice into the same table.
+			// This reads the file again on every call, into a fresh table.
 			IniData(arg_billtype);
 			if (Defaulttable==null || Defaulttable.Rows.Count==0)
 				return;
@@ -123,16 +121,16 @@ namespace OrderLogic
                     strfile = System.Windows.Forms.Application.StartupPath + @"\fxJob\Default\moveout.xml";
                     break;
 			}
-			// A missing file is not an error. The table keeps whatever it already holds, and the
-			// callers then decide from its row count whether to copy.
+			// A missing file is not an error. The table is then empty, and the callers decide from
+			// its row count whether to copy.
+			Defaulttable = new DataTable();
 			if (System.IO.File.Exists(strfile))
 				Defaulttable.ReadXml(strfile);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public GetDefaultData()
 		{
-			// The table is created once per instance and filled by IniData, so each caller that
-			// needs fresh defaults should use a new instance.
+			// IniData replaces the table with each bill type's file.
 			Defaulttable = new DataTable();
 		}
 	}

@@ -78,7 +78,7 @@ namespace OrderLogic
             {
                 foreach (DataRow row in BaseClient.GetBaseData.UserStoretype.Rows)
                 {
-                    key = row["Portid"].ToString().Replace("'", "''");
+                    key = row["Storetypeid"].ToString().Replace("'", "''");
                     if (storetypestr == "")
                     {
                         storetypestr = "'" + key + "'";

@@ -84,7 +84,9 @@ namespace OrderLogic {
 				try {
 					ret = OrderCommon.ExcStr(sql);
             
-					arg_table.AcceptChanges();
+					if (ret > 0) {
+						arg_table.AcceptChanges();
+					}
 				} catch (Exception ) {
 					ret = -1;
 				}

@@ -129,22 +129,27 @@ namespace OrderLogic
             int lenth = 0;
             byte[] bytes = new byte[1048576];
             FileStream FileStream = new FileStream(fileName,FileMode.Create);
-            MemoryStream MemoryStream = new MemoryStream(data);
-            GZipStream gzip = new GZipStream(MemoryStream, CompressionMode.Decompress, true);
-
-            int readLen = 0;                                                                   
-            do
+            try
             {
-                readLen = gzip.Read(bytes, 0, bytes.Length);
-                FileStream.Write(bytes, 0, readLen);
-                FileStream.Flush();
+                MemoryStream MemoryStream = new MemoryStream(data);
+                GZipStream gzip = new GZipStream(MemoryStream, CompressionMode.Decompress, true);
+
+                int readLen = 0;                                                                   
+                do
+                {
+                    readLen = gzip.Read(bytes, 0, bytes.Length);
+                    FileStream.Write(bytes, 0, readLen);
+                    FileStream.Flush();
                 
-            } while (readLen > 0);
+                } while (readLen > 0);
 
 
-            lenth = (int)FileStream.Length;
-
-            FileStream.Close();          //关闭文件流
+                lenth = (int)FileStream.Length;
+            }
+            finally
+            {
+                FileStream.Close();          //关闭文件流
+            }
 
             return lenth;
         }

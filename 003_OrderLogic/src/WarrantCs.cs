@@ -77,7 +77,7 @@ namespace OrderLogic {
 
 			foreach (DataRow dr4 in dt4.Rows) {
 				string typename = dr4["typename"].ToString();
-				DataRow[] drs = dt3.Select("typename='" + typename + "'");
+				DataRow[] drs = dt3.Select("typename='" + typename.Replace("'", "''") + "'");
 
 				if (drs.Length == 0) {
 					DataRow newrow = dt3.NewRow();

@@ -196,7 +196,7 @@ namespace BaseClient
             GetBaseData.UserCs = ReturnDataTable("select Userid from UserCs where LoginUserid={0}", Userid);
             GetBaseData.UserWhs = ReturnDataTable("select Storeid from UserWhs where LoginUserid={0}", Userid);
             GetBaseData.UserPort = ReturnDataTable("select Portid, CompanyID from UserPort where LoginUserid={0}", Userid);
-            GetBaseData.UserStoretype = ReturnDataTable("select Portid from UserStoretype where LoginUserid={0}", Userid);
+            GetBaseData.UserStoretype = ReturnDataTable("select Storetypeid from UserStoretype where LoginUserid={0}", Userid);
             Roles = ReturnDataTable("select FormName, ButtonName, Allow from ButtonRole where Userid={0}", Userid);
             Codes = ReturnDataTable("select Code, CodeName, CodeType from CodeList order by CodeType, SortNo");
             BillReport = ReturnDataTable("select * from BillReport");

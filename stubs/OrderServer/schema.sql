@@ -8,7 +8,7 @@ CREATE TABLE Users (Userid INTEGER PRIMARY KEY, Userno TEXT UNIQUE, Username TEX
 CREATE TABLE UserCs (LoginUserid INTEGER, Userid INTEGER);
 CREATE TABLE UserWhs (LoginUserid INTEGER, Storeid TEXT);
 CREATE TABLE UserPort (LoginUserid INTEGER, Portid TEXT, CompanyID TEXT);
-CREATE TABLE UserStoretype (LoginUserid INTEGER, Portid TEXT);
+CREATE TABLE UserStoretype (LoginUserid INTEGER, Storetypeid TEXT);
 -- Button roles (BaseOp.ButtonRole): Allow 0 hides and disables the button, 1 shows and enables it
 CREATE TABLE ButtonRole (Userid INTEGER, FormName TEXT, ButtonName TEXT, Allow INTEGER);
 -- Code lists (BaseOp.CodeView)
