@@ -137,9 +137,13 @@ namespace OrderTests
             Press(grid, "Btn_Del");
             Assert.Equal(new[] { "A1,20GP,f,40HC", "B2,40GP,B9,c", "C3,45GP,,", "C3,20GP,,40HC" },
                 pd.Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+            // An edited truck is deleted by the plate and type it was loaded with
+            grid.CurrentCell = grid[0, 1];
+            Press(grid, "Btn_Del");
+            Assert.Equal("B2,40GP,,", string.Join(",", pd.Rows[1].ItemArray));
 
             Assert.Equal("", Ok(grid));
-            Assert.Equal(new[] { "A1,B9", "40HC,40GP" }, new[] { no.Text, type.Text });
+            Assert.Equal(new[] { "A1", "40HC" }, new[] { no.Text, type.Text });
         }
 
         [Fact]

@@ -48,6 +48,15 @@ namespace OrderTests
             };
         }
 
+        private static Action<Form> Folder(string arg_path)
+        {
+            return f =>
+            {
+                Ui.Field<FolderBrowserDialog>(f, "owner").SelectedPath = arg_path;
+                Ui.Click(f, "OK");
+            };
+        }
+
         private string Write(string arg_name, string arg_text)
         {
             string ls_file = Path.Combine(Local, arg_name);
@@ -93,24 +102,40 @@ namespace OrderTests
                 string[] ls_row = Rows(frm).Single(r => r[0] == "a.txt");
                 Assert.Equal(new[] { "a.txt", "12", ".txt" }, ls_row);
 
+                // A file another program holds open cannot be read: the upload after a good one fails
+                using (new FileStream(Write("c.txt", "locked"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    Ui.Answer(Pick(Path.Combine(Local, "c.txt")), Reply("OK"));
+                    Button(frm, "Btn_New").PerformClick();
+                    Ui.Pump(() => Said.Count == 2 && !Ui.Field<BackgroundWorker>(frm, "BackWorkRetrieve").IsBusy);
+                }
+                Assert.Equal("上传失败,请检查附件大小和类型！", Said[1]);
+                Assert.False(Files.FileExists(ls_dir, "c.txt"));
+
                 frm.GridList.CurrentCell = frm.GridList["Filename", Rows(frm).ToList().FindIndex(r => r[0] == "a.txt")];
                 string ls_target = Path.Combine(Local, "down");
                 Directory.CreateDirectory(ls_target);
-                Ui.Answer(f =>
-                {
-                    Ui.Field<FolderBrowserDialog>(f, "owner").SelectedPath = ls_target;
-                    Ui.Click(f, "OK");
-                }, Reply("No"));
+                Ui.Answer(Folder(ls_target), Reply("No"));
                 Button(frm, "Btn_Down").PerformClick();
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FrmLoadingProgress);
-                Ui.Pump(() => Said.Count == 2);
-                Assert.Equal("下载成功,是否打开文件？", Said[1]);
+                Ui.Pump(() => Said.Count == 3);
+                Assert.Equal("下载成功,是否打开文件？", Said[2]);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmLoadingProgress);
                 Assert.Equal("附件内容", File.ReadAllText(Path.Combine(ls_target, "a.txt")));
 
+                // Gone from the server since the list was read: the next download fails and writes nothing
+                Files.RenameFile(ls_dir, "a.txt", "gone.txt");
+                string ls_again = Directory.CreateDirectory(Path.Combine(Local, "again")).FullName;
+                Ui.Answer(Folder(ls_again), Reply("OK"));
+                Button(frm, "Btn_Down").PerformClick();
+                Ui.Pump(() => Said.Count == 4);
+                Assert.Equal("下载失败！", Said[3]);
+                Assert.Empty(Directory.GetFiles(ls_again));
+                Files.RenameFile(ls_dir, "gone.txt", "a.txt");
+
                 Ui.Answer(Reply("Yes"));
                 Button(frm, "Btn_Del").PerformClick();
-                Assert.Equal("确定删除附件a.txt", Said[2]);
+                Assert.Equal("确定删除附件a.txt", Said[4]);
                 Assert.Equal(new[] { "b.txt" }, Rows(frm).Select(r => r[0]));
                 Assert.False(Files.FileExists(ls_dir, "a.txt"));
 

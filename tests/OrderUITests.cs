@@ -70,16 +70,26 @@ namespace OrderTests
         [InlineData(typeof(FrmInOrderList), "Btn_Back", "2", "进口委托单", "InOrder")]
         [InlineData(typeof(FrmOutOrderList), "Btn_Approve", "3", "指令单", "OutOrder")]
         [InlineData(typeof(FrmOmOrderList), "Btn_Files", "4", "出口预报单", "OmOrder")]
-        public void ListShowsRoleButtonsAndItsReportsAndLoadsNoRows(Type arg_type, string arg_deny, string arg_id, string arg_report, string arg_tag)
+        public void ListShowsRoleButtonsAndItsReportsAndTheFailedLoad(Type arg_type, string arg_deny, string arg_id, string arg_report, string arg_tag)
         {
             using (Form list = (Form)Activator.CreateInstance(arg_type))
             {
+                string ls_said = null;
                 WithRoles(list.Name, arg_deny, "Btn_Out", () =>
                 {
-                    list.Show();
-                    Application.DoEvents();
-                    Ui.Pump(() => !Application.OpenForms.OfType<FrmMessage>().Any());
+                    // The rows come through the common service, whose address is hidden: the load fails and says so
+                    using (Ui.Answer(f =>
+                    {
+                        ls_said = Ui.MessageText(f);
+                        f.Close();
+                    }))
+                    {
+                        list.Show();
+                        Application.DoEvents();
+                        Ui.Pump(() => ls_said != null);
+                    }
                 });
+                Assert.NotEmpty(ls_said);
                 Assert.False(Item(list, arg_deny).Available);
                 Assert.True(Item(list, "Btn_Out").Available);
                 Assert.Equal(new[] { arg_id + "|" + arg_report + "|" + arg_tag },

@@ -166,7 +166,12 @@ namespace OrderUI
             myloading.Active = false;
             lbl_show.Visible = false;
             myloading.Visible = false;
-            if (Exist)
+            // A worker that threw leaves the fields of the last run, so it counts as failed.
+            if (e.Error != null)
+            {
+                intResult = 0;
+            }
+            else if (Exist)
             {
                 if (BaseOp.Msg("该附件已上传,是否继续上传", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 {
@@ -300,7 +305,8 @@ namespace OrderUI
         /// </summary>
         private void Btn_Down_Click(object sender, EventArgs e)
         {
-            if (this.GridList.Rows.Count > 0)
+            // RunWorkerAsync throws while a download is still running, so a click then does nothing.
+            if (this.GridList.Rows.Count > 0 && !BackDown.IsBusy)
             {
                 this.strFilename = this.GridList["Filename", this.GridList.CurrentRow.Index].Value.ToString();
                 FolderBrowserDialog fod = new FolderBrowserDialog();
@@ -330,8 +336,13 @@ namespace OrderUI
             }
             // Stays 0 when the name is rejected, which reports the download as failed.
             int result = 0;
-            // When no bytes came back, no message is shown at all.
-            if (bytefile != null)
+            // When no bytes came back, no message is shown at all; a fetch that threw (bytefile then
+            // still holds the last download) is a failed download.
+            if (e.Error != null)
+            {
+                BaseOp.Msg("下载失败！");
+            }
+            else if (bytefile != null)
             {
                 string strLocalName = GetLocalFileName(this.strFilename);
                 if (strLocalName != null)

@@ -176,6 +176,8 @@ namespace OrderUI
             this.amt = new System.Windows.Forms.TextBox();
             this.Lbl_cur = new System.Windows.Forms.Label();
             this.cur = new System.Windows.Forms.TextBox();
+            this.Lbl_pdcur = new System.Windows.Forms.Label();
+            this.pdcur = new System.Windows.Forms.TextBox();
             this.Lbl_country = new System.Windows.Forms.Label();
             this.country = new System.Windows.Forms.TextBox();
             this.Lbl_packtqty = new System.Windows.Forms.Label();
@@ -1145,6 +1147,8 @@ namespace OrderUI
             // 
             // SumPanel
             // 
+            this.SumPanel.Controls.Add(this.cur);
+            this.SumPanel.Controls.Add(this.Lbl_cur);
             this.SumPanel.Controls.Add(this.Sumcost);
             this.SumPanel.Controls.Add(this.Lbl_Sumcost);
             this.SumPanel.Controls.Add(this.protectfee);
@@ -1338,6 +1342,21 @@ namespace OrderUI
             this.Sumcost.Size = new System.Drawing.Size(92, 21);
             this.Sumcost.TabIndex = 21;
             // 
+            // Lbl_cur
+            // 
+            this.Lbl_cur.Location = new System.Drawing.Point(833, 33);
+            this.Lbl_cur.Name = "Lbl_cur";
+            this.Lbl_cur.Size = new System.Drawing.Size(70, 16);
+            this.Lbl_cur.TabIndex = 22;
+            this.Lbl_cur.Text = "币制：";
+            // 
+            // cur
+            // 
+            this.cur.Location = new System.Drawing.Point(903, 29);
+            this.cur.Name = "cur";
+            this.cur.Size = new System.Drawing.Size(92, 21);
+            this.cur.TabIndex = 23;
+            // 
             // BodyPanel
             // 
             this.BodyPanel.Controls.Add(this.Btn_AddPdInfo);
@@ -1397,8 +1416,8 @@ namespace OrderUI
             this.PalPd.Controls.Add(this.Lbl_packtqty);
             this.PalPd.Controls.Add(this.country);
             this.PalPd.Controls.Add(this.Lbl_country);
-            this.PalPd.Controls.Add(this.cur);
-            this.PalPd.Controls.Add(this.Lbl_cur);
+            this.PalPd.Controls.Add(this.pdcur);
+            this.PalPd.Controls.Add(this.Lbl_pdcur);
             this.PalPd.Controls.Add(this.amt);
             this.PalPd.Controls.Add(this.Lbl_amt);
             this.PalPd.Controls.Add(this.prc);
@@ -1625,20 +1644,20 @@ namespace OrderUI
             this.amt.Size = new System.Drawing.Size(106, 21);
             this.amt.TabIndex = 25;
             // 
-            // Lbl_cur
+            // Lbl_pdcur
             // 
-            this.Lbl_cur.Location = new System.Drawing.Point(600, 59);
-            this.Lbl_cur.Name = "Lbl_cur";
-            this.Lbl_cur.Size = new System.Drawing.Size(88, 16);
-            this.Lbl_cur.TabIndex = 26;
-            this.Lbl_cur.Text = "币制：";
+            this.Lbl_pdcur.Location = new System.Drawing.Point(600, 59);
+            this.Lbl_pdcur.Name = "Lbl_pdcur";
+            this.Lbl_pdcur.Size = new System.Drawing.Size(88, 16);
+            this.Lbl_pdcur.TabIndex = 26;
+            this.Lbl_pdcur.Text = "币制：";
             // 
-            // cur
+            // pdcur
             // 
-            this.cur.Location = new System.Drawing.Point(688, 55);
-            this.cur.Name = "cur";
-            this.cur.Size = new System.Drawing.Size(106, 21);
-            this.cur.TabIndex = 27;
+            this.pdcur.Location = new System.Drawing.Point(688, 55);
+            this.pdcur.Name = "pdcur";
+            this.pdcur.Size = new System.Drawing.Size(106, 21);
+            this.pdcur.TabIndex = 27;
             // 
             // Lbl_country
             // 
@@ -2168,6 +2187,8 @@ namespace OrderUI
         private System.Windows.Forms.TextBox amt;
         private System.Windows.Forms.Label Lbl_cur;
         private System.Windows.Forms.TextBox cur;
+        private System.Windows.Forms.Label Lbl_pdcur;
+        private System.Windows.Forms.TextBox pdcur;
         private System.Windows.Forms.Label Lbl_country;
         private System.Windows.Forms.TextBox country;
         private System.Windows.Forms.Label Lbl_packtqty;

@@ -266,8 +266,8 @@ namespace OrderUI
 			spec.DataBindings.Add("Text", MySet.Tables[1], "spec");
 			packtype.DataBindings.Clear();
 			packtype.DataBindings.Add("Text", MySet.Tables[1], "packtype");
-			cur.DataBindings.Clear();
-			cur.DataBindings.Add("Text", MySet.Tables[1], "cur");
+			pdcur.DataBindings.Clear();
+			pdcur.DataBindings.Add("Text", MySet.Tables[1], "cur");
 			ciqno.DataBindings.Clear();
 			ciqno.DataBindings.Add("Text", MySet.Tables[1], "ciqno");
 			pdname.DataBindings.Clear();

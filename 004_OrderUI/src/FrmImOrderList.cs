@@ -97,6 +97,10 @@ namespace OrderUI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
 
         private void Rbt_Now_Click(object sender, EventArgs e)
@@ -273,6 +277,11 @@ namespace OrderUI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The template file is the ReportSource text plus ".frx"; for example a source of
             // "ImOrder" loads "ImOrder.frx".
             BaseOp.Print(this.PrintSet, this.strReportname + ".frx", "", "");
@@ -365,11 +374,13 @@ namespace OrderUI
                         }
                     }
                 }
-                // The button is re-enabled only when this point is reached.
+                // The button is re-enabled here, or in the catch when approving throws.
                 this.Btn_Approve.Enable(true);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                this.Btn_Approve.Enable(true);
+                BaseOp.Msg(ex.Message);
             }
         }
 

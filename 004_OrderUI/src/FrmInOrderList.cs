@@ -74,6 +74,10 @@ namespace OrderUI
             {
                 FrmMessage.Close();
             }  
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
          #endregion
 
@@ -235,6 +239,11 @@ namespace OrderUI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The file name is the Description plus ".frx", for example "Declare" gives
             // "Declare.frx".
             BaseOp.Print(PrintSet, strReportname + ".frx", "", "");
@@ -329,9 +338,10 @@ namespace OrderUI
                 }
                 Btn_Approve.Enable(true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                Btn_Approve.Enable(true);
+                BaseOp.Msg(ex.Message);
             }
         }
         #endregion

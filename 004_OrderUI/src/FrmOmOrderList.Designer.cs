@@ -848,6 +848,10 @@ namespace OrderUI
 			{
 				FrmMessage.Close();
 			}
+			if (e.Error != null)
+			{
+				BaseOp.Msg(e.Error.Message);
+			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Rbt_Now_Click(object sender, EventArgs e)
@@ -986,6 +990,11 @@ namespace OrderUI
 			{
 				FrmMessage.Close();
 			}
+			if (e.Error != null)
+			{
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			BaseOp.Print(PrintSet, strReportname + "_", "", "");
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1052,8 +1061,10 @@ namespace OrderUI
 				}
 				Btn_Approve.Enable(true);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				Btn_Approve.Enable(true);
+				BaseOp.Msg(ex.Message);
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -833,6 +833,10 @@ namespace OrderUI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
@@ -961,6 +965,11 @@ namespace OrderUI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.Print(this.PrintSet, strReportname + ".frx", "", "");
         }
 
@@ -1030,8 +1039,10 @@ namespace OrderUI
                 }
                 Btn_Approve.Enable(true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Btn_Approve.Enable(true);
+                BaseOp.Msg(ex.Message);
             }
         }
 

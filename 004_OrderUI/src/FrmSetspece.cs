@@ -309,10 +309,12 @@ namespace OrderUI
         {
             if (TruckGrid.Rows.Count > 0)
             {
-                string lastchztruckno = TruckGrid["Dgvtruckno", TruckGrid.CurrentRow.Index].Value == null ? "" : TruckGrid["Dgvtruckno", TruckGrid.CurrentRow.Index].Value.ToString();
-                string lastchztanktype = TruckGrid["Dgvtanktype", TruckGrid.CurrentRow.Index].Value == null ? "" : TruckGrid["Dgvtanktype", TruckGrid.CurrentRow.Index].Value.ToString();
-                // The detail rows are cleared with an empty value before the grid row is removed,
-                // while its values can still be read.
+                // The detail rows are matched on the plate and type the truck was loaded with (the
+                // Original version, none for a row added with New), as the edits matched them, and
+                // cleared with an empty value before the grid row is removed.
+                DataRow rowdel = ((DataRowView)TruckGrid.CurrentRow.DataBoundItem).Row;
+                string lastchztruckno = !rowdel.HasVersion(DataRowVersion.Original) || rowdel["TRUCKNO", DataRowVersion.Original] == System.DBNull.Value ? "" : rowdel["TRUCKNO", DataRowVersion.Original].ToString();
+                string lastchztanktype = !rowdel.HasVersion(DataRowVersion.Original) || rowdel["TANKTYPE", DataRowVersion.Original] == System.DBNull.Value ? "" : rowdel["TANKTYPE", DataRowVersion.Original].ToString();
                 SetTruckno(lastchztruckno, "");
                 Settanktype(lastchztanktype, "");
                 TruckGrid.Rows.RemoveAt(TruckGrid.CurrentRow.Index);
