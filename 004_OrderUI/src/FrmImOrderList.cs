@@ -149,8 +149,9 @@ namespace OrderUI
                     FrmInfo.Show();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -177,8 +178,9 @@ namespace OrderUI
                         FrmInfo.Show();
                     }
                 }
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
+                    BaseOp.Msg(ex.Message);
                 }
             }
         }
@@ -436,8 +438,9 @@ namespace OrderUI
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -476,8 +479,9 @@ namespace OrderUI
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
 
             

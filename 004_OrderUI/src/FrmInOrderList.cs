@@ -122,8 +122,9 @@ namespace OrderUI
                     frm.Show();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         private void MainList_DoubleClick(object sender, EventArgs e)
@@ -145,8 +146,9 @@ namespace OrderUI
                     frm.Show();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         #endregion
@@ -400,8 +402,9 @@ namespace OrderUI
                     }                    
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         #endregion
@@ -445,8 +448,9 @@ namespace OrderUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         #endregion

@@ -890,8 +890,9 @@ namespace OrderUI
 					NewFrm.Show();
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				BaseOp.Msg(ex.Message);
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -912,8 +913,9 @@ namespace OrderUI
 					NewFrm.Show();
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				BaseOp.Msg(ex.Message);
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1112,8 +1114,9 @@ namespace OrderUI
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				BaseOp.Msg(ex.Message);
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1147,8 +1150,9 @@ namespace OrderUI
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				BaseOp.Msg(ex.Message);
 			}
 		}
 		#region  批量选择

@@ -871,8 +871,9 @@ namespace OrderUI
                     frmorder.Show();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -893,8 +894,9 @@ namespace OrderUI
                     frmorder.Show();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         private void Btn_Out_Click(object sender, EventArgs e)
@@ -1090,8 +1092,9 @@ namespace OrderUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -1128,8 +1131,9 @@ namespace OrderUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         private void SelecRow(int arg_select)
