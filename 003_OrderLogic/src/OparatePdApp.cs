@@ -137,7 +137,7 @@ namespace OrderLogic
 		                            left join t_Organization f on a.workorgid=f.organizationid
 		                            left join t_Employee h on a.creatorid=h.employeeid
                                     left join sup_SupplierInfor i on i.SupplierID=a.SupplierID
-		                            left join t_FixAssetKind j on b.kindid=j.kindid 
+		                            left join t_FixAssetKind j on b.kindid=j.kindid
                                      where  a.OtherBizNO!=219 "
                                 + CreateWhere(Arg_where) +
                                    @"
