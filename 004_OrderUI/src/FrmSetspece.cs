@@ -313,8 +313,8 @@ namespace OrderUI
                 // Original version, none for a row added with New), as the edits matched them, and
                 // cleared with an empty value before the grid row is removed.
                 DataRow rowdel = ((DataRowView)TruckGrid.CurrentRow.DataBoundItem).Row;
-                string lastchztruckno = !rowdel.HasVersion(DataRowVersion.Original) || rowdel["TRUCKNO", DataRowVersion.Original] == System.DBNull.Value ? "" : rowdel["TRUCKNO", DataRowVersion.Original].ToString();
-                string lastchztanktype = !rowdel.HasVersion(DataRowVersion.Original) || rowdel["TANKTYPE", DataRowVersion.Original] == System.DBNull.Value ? "" : rowdel["TANKTYPE", DataRowVersion.Original].ToString();
+                string lastchztruckno = LoadedValue(rowdel, "TRUCKNO");
+                string lastchztanktype = LoadedValue(rowdel, "TANKTYPE");
                 SetTruckno(lastchztruckno, "");
                 Settanktype(lastchztanktype, "");
                 TruckGrid.Rows.RemoveAt(TruckGrid.CurrentRow.Index);
@@ -385,17 +385,25 @@ namespace OrderUI
                 // The old value comes from the bound DataRow's Original version (none for a row added
                 // with New). The new value comes from the edited cell.
                 DataRow rownewtruck = ((DataRowView)this.TruckGrid.Rows[TruckGrid.CurrentRow.Index].DataBoundItem).Row;
-                string oldtruckno = !rownewtruck.HasVersion(DataRowVersion.Original) || rownewtruck["TRUCKNO", DataRowVersion.Original] == System.DBNull.Value ? "" : rownewtruck["TRUCKNO", DataRowVersion.Original].ToString();
+                string oldtruckno = LoadedValue(rownewtruck, "TRUCKNO");
                 string newtruckno = TruckGrid["Dgvtruckno", e.RowIndex].Value == null ? "" : TruckGrid["Dgvtruckno", e.RowIndex].Value.ToString();
                 SetTruckno(oldtruckno, newtruckno);
             }
             if (colname == "Dgvtanktype")
             {
                 DataRow rownewtruck = ((DataRowView)this.TruckGrid.Rows[TruckGrid.CurrentRow.Index].DataBoundItem).Row;
-                string oldtanktype = !rownewtruck.HasVersion(DataRowVersion.Original) || rownewtruck["TANKTYPE", DataRowVersion.Original] == System.DBNull.Value ? "" : rownewtruck["TANKTYPE", DataRowVersion.Original].ToString();
+                string oldtanktype = LoadedValue(rownewtruck, "TANKTYPE");
                 string newtanktype = TruckGrid["Dgvtanktype", e.RowIndex].Value == null ? "" : TruckGrid["Dgvtanktype", e.RowIndex].Value.ToString();
                 Settanktype(oldtanktype, newtanktype);
             }
+        }
+
+        /// <summary>
+        /// The value a truck row was loaded with (its Original version); "" for a row added with New.
+        /// </summary>
+        private static string LoadedValue(DataRow arg_row, string arg_column)
+        {
+            return !arg_row.HasVersion(DataRowVersion.Original) || arg_row[arg_column, DataRowVersion.Original] == System.DBNull.Value ? "" : arg_row[arg_column, DataRowVersion.Original].ToString();
         }
 
         private void SetTruckno(string arg_oldtruckno, string arg_newtruckno)
