@@ -6,7 +6,6 @@ namespace OrderLogic
 	public class GetDefaultData
 	{
 		private DataTable Defaulttable;
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void GetMainData(string arg_billtype,DataRow arg_row)
 		{
 			IniData(arg_billtype);
@@ -65,7 +64,6 @@ namespace OrderLogic
                     break;
 			}
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void GetPdData(string arg_billtype,DataRow arg_row)
 		{
 			// This reads the file again on every call, into a fresh table.
@@ -102,7 +100,6 @@ namespace OrderLogic
                     break;
 			}
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void IniData(string arg_billtype)
 		{
 			string strfile ="";
@@ -127,7 +124,6 @@ namespace OrderLogic
 			if (System.IO.File.Exists(strfile))
 				Defaulttable.ReadXml(strfile);
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public GetDefaultData()
 		{
 			// IniData replaces the table with each bill type's file.

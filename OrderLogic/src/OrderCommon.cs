@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Runtime;
-using System.Runtime.CompilerServices;
 using BaseClient;
 
 namespace OrderLogic {
@@ -9,28 +7,24 @@ namespace OrderLogic {
     
 		public static string UrlPath = "";
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static long GetTableId(string arg_tablename) {
 			OrderService aa = new OrderService();
 
 			return aa.GetTableId(arg_tablename);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DataTable ReturnDataTable(string arg_select) {
 			OrderService aa = new OrderService();
 
 			return aa.ReturnDataTable(arg_select);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DataSet ReturnDataSet(string arg_select) {
 			OrderService aa = new OrderService();
 
 			return aa.ReturnDataSet(arg_select);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int ExcStr(string arg_sql) {
 			int ret = 1;
 
@@ -49,14 +43,12 @@ namespace OrderLogic {
 			return ret;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetServerDate() {
 			OrderService aa = new OrderService();
 
 			return aa.GetServerDate();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DateTime GetServerDateTime() {
 			DateTime ret = DateTime.Now;
 
@@ -71,7 +63,6 @@ namespace OrderLogic {
 			return ret;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int PublicSaveData(DataTable arg_table, string tablename, string keyname) {
 			int ret = 0;
 			string sql = "";
@@ -95,7 +86,6 @@ namespace OrderLogic {
 			return ret;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string ReturnValu(string Arg_Select) {
 			string ret = "";
 

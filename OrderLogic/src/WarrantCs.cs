@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Runtime;
-using System.Runtime.CompilerServices;
 using BaseClient;
 
 namespace OrderLogic {
@@ -10,7 +8,6 @@ namespace OrderLogic {
 
 		public WarrantCs() {}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Warrant(string arg_warrant, long arg_csid, string arg_csno, DataRow arg_csrow) {
 			long acctid = 0;
 			DataTable cstable
@@ -107,7 +104,6 @@ namespace OrderLogic {
 			return this.SaveDate(arg_warrant, arg_csid, cstable, dt1, dt2, dt3);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int SaveDate(string arg_warrant, long arg_csid, DataTable arg_cstable, DataTable arg_setgroup, DataTable arg_user, DataTable arg_Billtype_Rule) {
 			string sql = "";
 			int ret = 0;

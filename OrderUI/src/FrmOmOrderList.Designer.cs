@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -86,7 +85,6 @@ namespace OrderUI
 			base.Dispose(disposing);
 		}
 		#region Windows 窗体设计器生成的代码
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			this.components = new global::System.ComponentModel.Container();
@@ -804,7 +802,6 @@ namespace OrderUI
 
 		}
 		#endregion
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FrmOmOrderList()
 		{
 			Logic = new OrderLogic.OparateJob();
@@ -812,7 +809,6 @@ namespace OrderUI
 			strJobtype = Modname.OM + "1";
 			InitializeComponent();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FrmAuditingList_Load(object sender, EventArgs e)
 		{
 			MainList.SetCol();
@@ -822,7 +818,6 @@ namespace OrderUI
 			BeginWork(qrywhere);
 			CreateReportPrint();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void BeginWork(string Arg_where)
 		{
 			if (!MyWork.IsBusy)
@@ -834,12 +829,10 @@ namespace OrderUI
 				MyWork.WorkerReportsProgress = true;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyWork_DoWork(object sender, DoWorkEventArgs e)
 		{
 			Mytable = Logic.RetrieveJobList(strJobtype, e.Argument.ToString());
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			MainList.DataSource = Mytable;
@@ -853,19 +846,16 @@ namespace OrderUI
 				BaseOp.Msg(e.Error.Message);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Rbt_Now_Click(object sender, EventArgs e)
 		{
 			string qrywhere = "1=1";
 			BeginWork(qrywhere);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Rbt_Three_Click(object sender, EventArgs e)
 		{
 			string qrywhere = "a.opdate>'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
 			BeginWork(qrywhere);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Qry_Click(object sender, EventArgs e)
 		{
 			using (FrmImOrderQry frm = new FrmImOrderQry(Modname.OM + "1"))
@@ -877,7 +867,6 @@ namespace OrderUI
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Modify_Click(object sender, EventArgs e)
 		{
 			try
@@ -895,7 +884,6 @@ namespace OrderUI
 				BaseOp.Msg(ex.Message);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MainList_DoubleClick(object sender, EventArgs e)
 		{
 			if (Btn_Modify.Visible)
@@ -918,17 +906,14 @@ namespace OrderUI
 				BaseOp.Msg(ex.Message);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Out_Click(object sender, EventArgs e)
 		{
 			BaseOp.ExportToExcel(MainList, this.Text, false);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Close_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void TxtSearch_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "")
@@ -939,7 +924,6 @@ namespace OrderUI
 				TxtSearch.SelectAll();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CreateReportPrint()
 		{
 			Btn_Print.DropDownItems.Clear();
@@ -955,7 +939,6 @@ namespace OrderUI
 				Btn_Print.DropDownItems.Add(NewitemPirnt);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Newitem_Click(object sender, EventArgs e)
 		{
 			try
@@ -980,12 +963,10 @@ namespace OrderUI
 				BaseOp.Msg("报表文件路径配置错误。" + ex.Message);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyPrintWork_DoWork(object sender, DoWorkEventArgs e)
 		{
 			PrintSet = Logic.BillPrint(long.Parse(e.Argument.ToString()), billReportid);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			if (FrmMessage != null)
@@ -999,7 +980,6 @@ namespace OrderUI
 			}
 			BaseOp.Print(PrintSet, strReportname + "_", "", "");
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
 			if (MainList.Columns[e.ColumnIndex].Name == "Auditing")
@@ -1016,7 +996,6 @@ namespace OrderUI
 				}
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Approve_Click(object sender, EventArgs e)
 		{
 			try
@@ -1069,7 +1048,6 @@ namespace OrderUI
 				BaseOp.Msg(ex.Message);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Files_Click(object sender, EventArgs e)
 		{
 			try
@@ -1090,7 +1068,6 @@ namespace OrderUI
 			{
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Job_Click(object sender, EventArgs e)
 		{
 			try
@@ -1119,7 +1096,6 @@ namespace OrderUI
 				BaseOp.Msg(ex.Message);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Back_Click(object sender, EventArgs e)
 		{
 			try
@@ -1157,7 +1133,6 @@ namespace OrderUI
 		}
 		#region  批量选择
 		//选择某列内容 arg_select:1/0
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SelecRow(int arg_select)
 		{
 			long Selid = 0;
@@ -1169,7 +1144,6 @@ namespace OrderUI
 
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Select_CheckedChanged(object sender, EventArgs e)
 		{
 			if (Btn_Select.Checked)

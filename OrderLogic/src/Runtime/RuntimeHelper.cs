@@ -10,16 +10,10 @@ namespace OrderLogic.Runtime
     {
         private static bool initialized;
 
-        /// <summary>
-        /// NoInlining keeps this a separate call the JIT never folds into its callers, even with an
-        /// empty body.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void Initialize()
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RuntimeHelper()
         {
         }
