@@ -46,7 +46,7 @@ namespace OrderUI
         /// 窗体加载技术，开始读列表数据
         /// 栏目完成初始化，控按钮权限控制
         /// </summary>
-        private void FrmAuditingList_Load(object sender, EventArgs e)
+        private void FrmImOrderList_Load(object sender, EventArgs e)
         {
             // The columns are set up and the button permissions applied before the first load
             // starts.
@@ -110,7 +110,7 @@ namespace OrderUI
             
         }
 
-        private void Rbt_Three_Click(object sender, EventArgs e)
+        private void Rbt_Month_Click(object sender, EventArgs e)
         {
             // Keeps orders whose InDate falls on or after the date one month before the server's
             // current date. Only the date part is used, so the limit starts at midnight.
@@ -891,7 +891,7 @@ namespace OrderUI
             this.一个月内数据ToolStripMenuItem.Name = "一个月内数据ToolStripMenuItem";
             this.一个月内数据ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
             this.一个月内数据ToolStripMenuItem.Text = "一个月内数据";
-            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Three_Click);
+            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Month_Click);
             // 
             // MyPrintWork
             // 
@@ -1225,7 +1225,7 @@ namespace OrderUI
             this.Controls.Add(this.MainTool);
             this.Name = "FrmImOrderList";
             this.Text = "进口订单列表";
-            this.Load += new System.EventHandler(this.FrmAuditingList_Load);
+            this.Load += new System.EventHandler(this.FrmImOrderList_Load);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.MainTool, 0);
             this.Controls.SetChildIndex(this.TxtSearch, 0);

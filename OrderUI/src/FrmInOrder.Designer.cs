@@ -910,7 +910,7 @@ namespace OrderUI
             this.ClientSize = new System.Drawing.Size(1000, 489);
             this.Name = "FrmInOrder";
             this.Text = "委托单";
-            this.Load += new System.EventHandler(this.FrmInJob_Load);
+            this.Load += new System.EventHandler(this.FrmInOrder_Load);
             this.PanrentPanel.ResumeLayout(false);
             this.PanrentPanel.PerformLayout();
             this.GrpPdList.ResumeLayout(false);

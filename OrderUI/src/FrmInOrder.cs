@@ -37,7 +37,7 @@ namespace OrderUI
             }
           
         }
-        private void FrmInJob_Load(object sender, EventArgs e)
+        private void FrmInOrder_Load(object sender, EventArgs e)
         {
             GetAddinfo();
             // Focus goes to sealno even though its panel may be disabled.

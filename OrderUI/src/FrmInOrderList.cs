@@ -34,7 +34,7 @@ namespace OrderUI
         {
             InitializeComponent();
         }
-        private void FrmAuditingList_Load(object sender, EventArgs e)
+        private void FrmInOrderList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
             BaseOp.ButtonRole(this);
@@ -87,7 +87,7 @@ namespace OrderUI
             string Arg_where = "IsDel=0 and Createtime>= convert(varchar(10),getdate(),120) order by jobdate desc";
             BeginWork(Arg_where);
         }
-        private void Rbt_Three_Click(object sender, EventArgs e)
+        private void Rbt_Month_Click(object sender, EventArgs e)
         {
             // The cut-off is taken from the server clock one month back, so a wrong client clock
             // does not shift the range.
@@ -916,7 +916,7 @@ namespace OrderUI
             this.一个月内数据ToolStripMenuItem.Name = "一个月内数据ToolStripMenuItem";
             this.一个月内数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.一个月内数据ToolStripMenuItem.Text = "一个月内数据";
-            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Three_Click);
+            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Month_Click);
             // 
             // MyPrintWork
             // 
@@ -1237,7 +1237,7 @@ namespace OrderUI
             this.Controls.Add(this.MainTool);
             this.Name = "FrmInOrderList";
             this.Text = "进仓报关单";
-            this.Load += new System.EventHandler(this.FrmAuditingList_Load);
+            this.Load += new System.EventHandler(this.FrmInOrderList_Load);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.MainTool, 0);
             this.Controls.SetChildIndex(this.TxtSearch, 0);

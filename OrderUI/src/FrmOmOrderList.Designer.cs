@@ -456,7 +456,7 @@ namespace OrderUI
 			this.一个月内数据ToolStripMenuItem.Name = "一个月内数据ToolStripMenuItem";
 			this.一个月内数据ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
 			this.一个月内数据ToolStripMenuItem.Text = "一个月内数据";
-			this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Three_Click);
+			this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Month_Click);
 			// 
 			// MyPrintWork
 			// 
@@ -785,7 +785,7 @@ namespace OrderUI
 			this.Controls.Add(this.MainTool);
 			this.Name = "FrmOmOrderList";
 			this.Text = "出口预报业务列表";
-			this.Load += new System.EventHandler(this.FrmAuditingList_Load);
+			this.Load += new System.EventHandler(this.FrmOmOrderList_Load);
 			this.Controls.SetChildIndex(this.groupBox1, 0);
 			this.Controls.SetChildIndex(this.MainTool, 0);
 			this.Controls.SetChildIndex(this.TxtSearch, 0);
@@ -809,7 +809,7 @@ namespace OrderUI
 			strJobtype = Modname.OM + "1";
 			InitializeComponent();
 		}
-		private void FrmAuditingList_Load(object sender, EventArgs e)
+		private void FrmOmOrderList_Load(object sender, EventArgs e)
 		{
 			MainList.SetCol();
 			BaseOp.ButtonRole(this);
@@ -851,7 +851,7 @@ namespace OrderUI
 			string qrywhere = "1=1";
 			BeginWork(qrywhere);
 		}
-		private void Rbt_Three_Click(object sender, EventArgs e)
+		private void Rbt_Month_Click(object sender, EventArgs e)
 		{
 			string qrywhere = "a.opdate>'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
 			BeginWork(qrywhere);

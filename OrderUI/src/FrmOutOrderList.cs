@@ -450,7 +450,7 @@ namespace OrderUI
             this.一个月内数据ToolStripMenuItem.Name = "一个月内数据ToolStripMenuItem";
             this.一个月内数据ToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
             this.一个月内数据ToolStripMenuItem.Text = "最近一个月数据";
-            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Three_Click);
+            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Month_Click);
             // 
             // MyPrintWork
             // 
@@ -780,7 +780,7 @@ namespace OrderUI
             this.Controls.Add(this.MainTool);
             this.Name = "FrmAuditingList";
             this.Text = "指令单审核";
-            this.Load += new System.EventHandler(this.FrmAuditingList_Load);
+            this.Load += new System.EventHandler(this.FrmOutOrderList_Load);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.MainTool, 0);
             this.Controls.SetChildIndex(this.TxtSearch, 0);
@@ -800,7 +800,7 @@ namespace OrderUI
             this.InitializeComponent();
         }
 
-        private void FrmAuditingList_Load(object sender, EventArgs e)
+        private void FrmOutOrderList_Load(object sender, EventArgs e)
         {
             this.MainList.SetCol();
             BaseOp.ButtonRole(this);
@@ -843,7 +843,7 @@ namespace OrderUI
             string arg_where = "( deleted=0 and  advice=0 and storetype!='待配载') and billtype='IN'";
             this.BeginWork(arg_where);
         }
-        private void Rbt_Three_Click(object sender, EventArgs e)
+        private void Rbt_Month_Click(object sender, EventArgs e)
         {
             string arg_where = "( deleted=0 and  advice=0 ) and billtype='IN' and createtime>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00'";
             this.BeginWork(arg_where);

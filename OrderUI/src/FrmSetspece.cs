@@ -145,7 +145,7 @@ namespace OrderUI
             this.TruckGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.TruckGrid.Size = new System.Drawing.Size(372, 158);
             this.TruckGrid.TabIndex = 0;
-            this.TruckGrid.CellValueChanged += new DataGridViewCellEventHandler(this.Dgv_CellValueChanged);
+            this.TruckGrid.CellValueChanged += new DataGridViewCellEventHandler(this.TruckGrid_CellValueChanged);
             // 
             // Dgvtruckno
             // 
@@ -288,7 +288,7 @@ namespace OrderUI
                     TruckGrid.CurrentCell = TruckGrid[0, 0];
                 }
             }
-            // This makes the loaded values the Original version that Dgv_CellValueChanged reads as
+            // This makes the loaded values the Original version that TruckGrid_CellValueChanged reads as
             // the old value.
             TruckTable.AcceptChanges();
         }
@@ -377,7 +377,7 @@ namespace OrderUI
             this.Close();
         }
 
-        private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void TruckGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             string colname = TruckGrid.Columns[e.ColumnIndex].Name;
             if (colname == "Dgvtruckno")
