@@ -8,21 +8,21 @@ namespace OrderLogic {
 		public static string UrlPath = "";
 
 		public static long GetTableId(string arg_tablename) {
-			OrderService aa = new OrderService();
+			OrderService service = new OrderService();
 
-			return aa.GetTableId(arg_tablename);
+			return service.GetTableId(arg_tablename);
 		}
 
 		public static DataTable ReturnDataTable(string arg_select) {
-			OrderService aa = new OrderService();
+			OrderService service = new OrderService();
 
-			return aa.ReturnDataTable(arg_select);
+			return service.ReturnDataTable(arg_select);
 		}
 
 		public static DataSet ReturnDataSet(string arg_select) {
-			OrderService aa = new OrderService();
+			OrderService service = new OrderService();
 
-			return aa.ReturnDataSet(arg_select);
+			return service.ReturnDataSet(arg_select);
 		}
 
 		public static int ExcStr(string arg_sql) {
@@ -33,9 +33,9 @@ namespace OrderLogic {
 			}
 
 			try {
-				OrderService aa = new OrderService();
+				OrderService service = new OrderService();
 
-				ret = aa.ExcStr(arg_sql);
+				ret = service.ExcStr(arg_sql);
 			} catch (Exception) {
 				ret = -1;
 			}
@@ -44,18 +44,18 @@ namespace OrderLogic {
 		}
 
 		public static string GetServerDate() {
-			OrderService aa = new OrderService();
+			OrderService service = new OrderService();
 
-			return aa.GetServerDate();
+			return service.GetServerDate();
 		}
 
 		public static DateTime GetServerDateTime() {
 			DateTime ret = DateTime.Now;
 
 			try {
-				OrderService aa = new OrderService();
+				OrderService service = new OrderService();
 
-				ret = DateTime.Parse(aa.GetServerDate());
+				ret = DateTime.Parse(service.GetServerDate());
 			} catch (Exception) {
 				ret = DateTime.Now;
 			}
@@ -90,9 +90,9 @@ namespace OrderLogic {
 			string ret = "";
 
 			try {
-				OrderService aa = new OrderService();
+				OrderService service = new OrderService();
 
-				ret = aa.ReturnValu(Arg_Select);
+				ret = service.ReturnValu(Arg_Select);
 			} catch (Exception) {
 				ret = "";
 			}

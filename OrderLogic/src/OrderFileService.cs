@@ -72,11 +72,11 @@ namespace OrderLogic
         /// <summary>
         /// 修改文件名方法
         /// </summary>
-        /// <param name="olefilename"></param>
+        /// <param name="oldfilename"></param>
         /// <param name="newfilename"></param>
-        public void RenameFile(string direct, string olefilename, string newfilename)
+        public void RenameFile(string direct, string oldfilename, string newfilename)
         {
-            Service.RenameFile(direct, olefilename, newfilename);
+            Service.RenameFile(direct, oldfilename, newfilename);
         }
         /// <summary>
         /// 获取指定文件夹下的所有文件
@@ -128,27 +128,27 @@ namespace OrderLogic
         {
             int lenth = 0;
             byte[] bytes = new byte[1048576];
-            FileStream FileStream = new FileStream(fileName,FileMode.Create);
+            FileStream outFileStream = new FileStream(fileName,FileMode.Create);
             try
             {
-                MemoryStream MemoryStream = new MemoryStream(data);
-                GZipStream gzip = new GZipStream(MemoryStream, CompressionMode.Decompress, true);
+                MemoryStream inMemoryStream = new MemoryStream(data);
+                GZipStream gzip = new GZipStream(inMemoryStream, CompressionMode.Decompress, true);
 
                 int readLen = 0;                                                                   
                 do
                 {
                     readLen = gzip.Read(bytes, 0, bytes.Length);
-                    FileStream.Write(bytes, 0, readLen);
-                    FileStream.Flush();
+                    outFileStream.Write(bytes, 0, readLen);
+                    outFileStream.Flush();
                 
                 } while (readLen > 0);
 
 
-                lenth = (int)FileStream.Length;
+                lenth = (int)outFileStream.Length;
             }
             finally
             {
-                FileStream.Close();          //关闭文件流
+                outFileStream.Close();          //关闭文件流
             }
 
             return lenth;

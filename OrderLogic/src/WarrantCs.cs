@@ -34,77 +34,77 @@ namespace OrderLogic {
 				cstable.Rows.Add(newrow);
 			}
 
-			DataTable dt1 = this.Op.ReturnDataTable("SELECT * FROM Setgroup WHERE CsID=" + arg_csid.ToString() + " AND TableName='warrant'");
-			DataRow dr;
+			DataTable grouptable = this.Op.ReturnDataTable("SELECT * FROM Setgroup WHERE CsID=" + arg_csid.ToString() + " AND TableName='warrant'");
+			DataRow grouprow;
 
-			if (dt1.Rows.Count == 0) {
-				dr = dt1.NewRow();
-				acctid = ( -this.Op.GetTableId("Setgroup"));
-				dr["KeyID"] = acctid;
-				dr["CsID"] = arg_csid;
-				dr["GetType"] = "1";
-				dr["Quantity"] = DateTime.Now.ToString("yyyy-MM-dd");
-				dr["Time"] = BaseClient.BaseOp.Username;
-				dr["TableName"] = "warrant";
-				dr["TransType"] = "warrant";
-				dt1.Rows.Add(dr);
+			if (grouptable.Rows.Count == 0) {
+				grouprow = grouptable.NewRow();
+				acctid = -this.Op.GetTableId("Setgroup");
+				grouprow["KeyID"] = acctid;
+				grouprow["CsID"] = arg_csid;
+				grouprow["GetType"] = "1";
+				grouprow["Quantity"] = DateTime.Now.ToString("yyyy-MM-dd");
+				grouprow["Time"] = BaseClient.BaseOp.Username;
+				grouprow["TableName"] = "warrant";
+				grouprow["TransType"] = "warrant";
+				grouptable.Rows.Add(grouprow);
 			} else {
-				acctid = Convert.ToInt64(dt1.Rows[0]["KeyID"].ToString());
+				acctid = Convert.ToInt64(grouptable.Rows[0]["KeyID"].ToString());
 			}
 
-			DataTable dt2 = this.Op.ReturnDataTable("SELECT * FROM Users WHERE CsNo='" + (arg_csno ?? "").Replace("'", "''") + "' AND GetType<>0");
-			DataRow dr2;
+			DataTable usertable = this.Op.ReturnDataTable("SELECT * FROM Users WHERE CsNo='" + (arg_csno ?? "").Replace("'", "''") + "' AND GetType<>0");
+			DataRow userrow;
 
-			if (dt2.Rows.Count == 0) {
-				dr2 = dt2.NewRow();
-				dr2["UserID"] = -this.Op.GetTableId("Users");
-				dr2["KeyID"] = acctid;
-				dr2["CsNo"] = arg_csno;
-				dr2["Password"] = arg_csrow["Password"];
-				dr2["CsName"] = arg_csrow["CsMan"];
-				dr2["Tag"] = "warrant";
-				dr2["GetType"] = "1";
-				dr2["Flag"] = "被授权人";
-				dt2.Rows.Add(dr2);
+			if (usertable.Rows.Count == 0) {
+				userrow = usertable.NewRow();
+				userrow["UserID"] = -this.Op.GetTableId("Users");
+				userrow["KeyID"] = acctid;
+				userrow["CsNo"] = arg_csno;
+				userrow["Password"] = arg_csrow["Password"];
+				userrow["CsName"] = arg_csrow["CsMan"];
+				userrow["Tag"] = "warrant";
+				userrow["GetType"] = "1";
+				userrow["Flag"] = "被授权人";
+				usertable.Rows.Add(userrow);
 			}
 
 			cstable.Rows[0]["Comments"] = arg_warrant;
-			DataTable dt3 = this.Op.ReturnDataTable("SELECT * FROM BilltypesRule WHERE CsID=" + arg_csid.ToString() + " AND GetType <> 0");
-			DataTable dt4 = this.Op.ReturnDataTable("SELECT * FROM warrant");
+			DataTable ruletable = this.Op.ReturnDataTable("SELECT * FROM BilltypesRule WHERE CsID=" + arg_csid.ToString() + " AND GetType <> 0");
+			DataTable warranttable = this.Op.ReturnDataTable("SELECT * FROM warrant");
 
-			foreach (DataRow dr4 in dt4.Rows) {
-				string typename = dr4["typename"].ToString();
-				DataRow[] drs = dt3.Select("typename='" + typename.Replace("'", "''") + "'");
+			foreach (DataRow warrantrow in warranttable.Rows) {
+				string typename = warrantrow["typename"].ToString();
+				DataRow[] drs = ruletable.Select("typename='" + typename.Replace("'", "''") + "'");
 
 				if (drs.Length == 0) {
-					DataRow newrow = dt3.NewRow();
+					DataRow newrow = ruletable.NewRow();
 					newrow["KeyID"] = this.Op.GetTableId("BilltypesRule");
 					newrow["CsID"] = arg_csid;
-					newrow["typename"] = dr4["typename"];
-					newrow["rule"] = dr4["rule"];
+					newrow["typename"] = warrantrow["typename"];
+					newrow["rule"] = warrantrow["rule"];
 					newrow["State"] = "1";
-					newrow["BigRule"] = dr4["BigRule"];
-					newrow["SmallRule"] = dr4["SmallRule"];
-					newrow["NameRule"] = dr4["NameRule"];
-					newrow["ExplanRule"] = dr4["ExplanRule"];
-					newrow["VouchRule"] = dr4["VouchRule"];
+					newrow["BigRule"] = warrantrow["BigRule"];
+					newrow["SmallRule"] = warrantrow["SmallRule"];
+					newrow["NameRule"] = warrantrow["NameRule"];
+					newrow["ExplanRule"] = warrantrow["ExplanRule"];
+					newrow["VouchRule"] = warrantrow["VouchRule"];
 					newrow["GetType"] = "1";
-					dt3.Rows.Add(newrow);
+					ruletable.Rows.Add(newrow);
 				} else {
-					drs[0]["typename"] = dr4["typename"];
-					drs[0]["rule"] = dr4["rule"];
-					drs[0]["BigRule"] = dr4["BigRule"];
-					drs[0]["SmallRule"] = dr4["SmallRule"];
-					drs[0]["NameRule"] = dr4["NameRule"];
-					drs[0]["ExplanRule"] = dr4["ExplanRule"];
-					drs[0]["VouchRule"] = dr4["VouchRule"];
+					drs[0]["typename"] = warrantrow["typename"];
+					drs[0]["rule"] = warrantrow["rule"];
+					drs[0]["BigRule"] = warrantrow["BigRule"];
+					drs[0]["SmallRule"] = warrantrow["SmallRule"];
+					drs[0]["NameRule"] = warrantrow["NameRule"];
+					drs[0]["ExplanRule"] = warrantrow["ExplanRule"];
+					drs[0]["VouchRule"] = warrantrow["VouchRule"];
 				}
 			}
 
-			return this.SaveDate(arg_warrant, arg_csid, cstable, dt1, dt2, dt3);
+			return this.SaveData(arg_warrant, arg_csid, cstable, grouptable, usertable, ruletable);
 		}
 
-		private int SaveDate(string arg_warrant, long arg_csid, DataTable arg_cstable, DataTable arg_setgroup, DataTable arg_user, DataTable arg_Billtype_Rule) {
+		private int SaveData(string arg_warrant, long arg_csid, DataTable arg_cstable, DataTable arg_setgroup, DataTable arg_user, DataTable arg_Billtype_Rule) {
 			string sql = "";
 			int ret = 0;
 
