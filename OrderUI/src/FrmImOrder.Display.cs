@@ -21,7 +21,7 @@ namespace OrderUI
 		{
 			if (this.Jobtype == ResourceHolder.StringLookup.GetString(3386))
 			{
-				base.Text = ResourceHolder.StringLookup.GetString(3394);
+				this.Text = ResourceHolder.StringLookup.GetString(3394);
 				this.Lbl_storetype.Text = ResourceHolder.StringLookup.GetString(3406);
 				this.Lbl_instoreno.Text = ResourceHolder.StringLookup.GetString(3420);
 				this.Lbl_indate.Text = ResourceHolder.StringLookup.GetString(3434);
@@ -174,7 +174,7 @@ namespace OrderUI
 		{
 			if (!this.ifShowMainAddinfo)
 			{
-				base.Size = new Size(base.Size.Width, base.Size.Height + 83);
+				this.Size = new Size(this.Size.Width, this.Size.Height + 83);
 				this.Btn_ShowAddInfo.Text = ResourceHolder.StringLookup.GetString(3840);
 				this.Line_Addinfo.Visible = true;
 				this.AddInfoPanel.Visible = true;
@@ -182,7 +182,7 @@ namespace OrderUI
 			}
 			else
 			{
-				base.Size = new Size(base.Size.Width, base.Size.Height - 83);
+				this.Size = new Size(this.Size.Width, this.Size.Height - 83);
 				this.Btn_ShowAddInfo.Text = ResourceHolder.StringLookup.GetString(3854);
 				this.Line_Addinfo.Visible = false;
 				this.AddInfoPanel.Visible = false;
@@ -192,19 +192,19 @@ namespace OrderUI
 			// height change of 83 pixels would otherwise grow or shrink the form away from the
 			// centre. For example, a 700-pixel-high form on a 1040-pixel working area sits at Y =
 			// (1040 - 700) / 2 = 170.
-			base.Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - base.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - base.Height) / 2);
-			string str;
+			this.Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
+			string strBool;
 			if (this.ifShowMainAddinfo)
 			{
-				str = ResourceHolder.StringLookup.GetString(3868);
+				strBool = ResourceHolder.StringLookup.GetString(3868);
 			}
 			else
 			{
-				str = ResourceHolder.StringLookup.GetString(3874);
+				strBool = ResourceHolder.StringLookup.GetString(3874);
 			}
 			// The chosen state is written to the settings file after every toggle, so GetAddinfo
 			// can restore it when the form next opens.
-			BaseOp.WriteIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3898), str);
+			BaseOp.WriteIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3898), strBool);
 		}
 
 		/// <summary>
@@ -234,16 +234,16 @@ namespace OrderUI
 				this.Line_PdAddinfo.Visible = false;
 				this.ifShowPdAddinfo = false;
 			}
-			string str;
+			string strBool;
 			if (this.ifShowPdAddinfo)
 			{
-				str = ResourceHolder.StringLookup.GetString(3868);
+				strBool = ResourceHolder.StringLookup.GetString(3868);
 			}
 			else
 			{
-				str = ResourceHolder.StringLookup.GetString(3874);
+				strBool = ResourceHolder.StringLookup.GetString(3874);
 			}
-			BaseOp.WriteIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3932), str);
+			BaseOp.WriteIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3932), strBool);
 		}
 
 		/// <summary>
@@ -254,10 +254,10 @@ namespace OrderUI
 		{
 			this.GrpPdList.Anchor = (AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Bottom);
 			this.PalPd.Anchor = (AnchorStyles.Left | AnchorStyles.Bottom);
-			string strValue = BaseOp.ReadIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3898), "");
+			string strBool = BaseOp.ReadIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3898), "");
 			// Only the stored hide value turns the panel off. A missing key reads back as the
 			// empty default, so the panel starts shown.
-			if (strValue == ResourceHolder.StringLookup.GetString(3874))
+			if (strBool == ResourceHolder.StringLookup.GetString(3874))
 			{
 				this.ifShowMainAddinfo = false;
 			}
@@ -269,14 +269,14 @@ namespace OrderUI
 			// hidden state. The resizing therefore matches the show branch of SetMainAddinfo.
 			if (this.ifShowMainAddinfo)
 			{
-				base.Size = new Size(base.Size.Width, base.Size.Height + 83);
+				this.Size = new Size(this.Size.Width, this.Size.Height + 83);
 				this.Btn_ShowAddInfo.Text = ResourceHolder.StringLookup.GetString(3840);
 				this.Line_Addinfo.Visible = true;
 				this.AddInfoPanel.Visible = true;
 				this.ifShowMainAddinfo = true;
 			}
-			string strValue2 = BaseOp.ReadIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3932), "");
-			if (strValue2 == ResourceHolder.StringLookup.GetString(3874))
+			strBool = BaseOp.ReadIniData(ResourceHolder.StringLookup.GetString(3880), ResourceHolder.StringLookup.GetString(3932), "");
+			if (strBool == ResourceHolder.StringLookup.GetString(3874))
 			{
 				this.ifShowPdAddinfo = false;
 			}

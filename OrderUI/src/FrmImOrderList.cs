@@ -316,7 +316,7 @@ namespace OrderUI
                 if (this.MainList.RowCount > 0)
                 {
                     long jid = 0;
-                    int n = 0;
+                    int isretrieve = 0;
                     this.TxtSearch.Focus();
                     // The selec column writes "1" when ticked and "0" when cleared (its TrueValue
                     // and FalseValue), which is what this filter relies on.
@@ -330,10 +330,10 @@ namespace OrderUI
                             jid = long.Parse(d["JobID"].ToString());
 
                             /*检查报关的报关单是否未回退 0：未回退*/
-                            n = Logic.isRetrieve(jid);
+                            isretrieve = Logic.isRetrieve(jid);
                             /*未回退--审核*/
 
-                            if (n == 0)
+                            if (isretrieve == 0)
                             {
                                 if (Logic.BillApprove(jid, this.strJobtype) > 0)
                                 {
@@ -351,10 +351,10 @@ namespace OrderUI
                         jid = long.Parse(this.MainList["JobID", this.MainList.CurrentRow.Index].Value.ToString());
 
                         /*检查报关的报关单是否未回退 0：未回退*/
-                        n = Logic.isRetrieve(jid);
+                        isretrieve = Logic.isRetrieve(jid);
 
                         /*未回退--审核*/
-                        if (n == 0)
+                        if (isretrieve == 0)
                         {
                             if (Logic.BillApprove(jid, this.strJobtype) > 0)
                             {

@@ -384,12 +384,12 @@ namespace OrderUI
                 {
                     // The job is looked up by the hidden "refid" column, not by JobID. If GetJobID
                     // returns 0 or less, no window opens and no message is shown.
-                    long Intcustoms = long.Parse(MainList["refid", MainList.CurrentRow.Index].Value.ToString());
+                    long lngrefid = long.Parse(MainList["refid", MainList.CurrentRow.Index].Value.ToString());
                     string isapprove=MainList["Auditing", MainList.CurrentRow.Index].Value.ToString();
                     if (isapprove == "已审核")
                     {
                         long Jobid = 0;
-                        Jobid = Logic.GetJobID(Intcustoms);
+                        Jobid = Logic.GetJobID(lngrefid);
                         if (Jobid > 0)
                         {                            
                             FrmInJob frm = new FrmInJob(Jobid, null,true);
@@ -425,14 +425,14 @@ namespace OrderUI
                         {
                             return;
                         }
-                        long kids = long.Parse(MainList["JobID", MainList.CurrentRow.Index].Value.ToString());
+                        long Declareid = long.Parse(MainList["JobID", MainList.CurrentRow.Index].Value.ToString());
                         string userid = MainList["userid", MainList.CurrentRow.Index].Value.ToString();
                         using (FrmBackMemo frm = new FrmBackMemo())
                         {
                             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
                                 string memo = frm.memo;
-                                if (Logic.BillBack(kids, userid, memo) > 0)
+                                if (Logic.BillBack(Declareid, userid, memo) > 0)
                                 {
                                     // The row is removed from the grid only after BillBack reports
                                     // more than zero, so a bill that failed to go back stays

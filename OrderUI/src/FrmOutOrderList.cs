@@ -804,7 +804,7 @@ namespace OrderUI
         {
             this.MainList.SetCol();
             BaseOp.ButtonRole(this);
-            base.ActiveControl = this.MainList;
+            this.ActiveControl = this.MainList;
             string arg_where = "( deleted=0 and  advice=0 and storetype!='待配载') and billtype='IN'";
             this.BeginWork(arg_where);
             this.CreateReportPrint();
@@ -850,12 +850,12 @@ namespace OrderUI
         }
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            using (FrmInOrderQry FrmInOrderQry = new FrmInOrderQry("IN"))
+            using (FrmInOrderQry frm = new FrmInOrderQry("IN"))
             {
-                FrmInOrderQry.Owner = this;
-                if (FrmInOrderQry.ShowDialog() == DialogResult.OK)
+                frm.Owner = this;
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    this.BeginWork(FrmInOrderQry.StrWhere);
+                    this.BeginWork(frm.StrWhere);
                 }
             }
         }
@@ -906,7 +906,7 @@ namespace OrderUI
 
         private void Btn_Close_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e)
         {
@@ -921,10 +921,8 @@ namespace OrderUI
         {
             this.Btn_Print.DropDownItems.Clear();
             DataRow[] drs = BaseOp.BillReport.Select("billtype='Jobbill'", "reportname");
-            DataRow[] array = drs;
-            for (int i = 0; i < array.Length; i++)
+            foreach (DataRow dr in drs)
             {
-                DataRow dr = array[i];
                 ToolStripMenuItem newitem = new ToolStripMenuItem();
                 newitem.Name = dr["reportid"].ToString();
                 newitem.Text = dr["reportname"].ToString();
@@ -1056,11 +1054,11 @@ namespace OrderUI
                 if (this.MainList.Rows.Count > 0)
                 {
                     jobId = Int64.Parse(this.MainList["JobID", this.MainList.CurrentRow.Index].Value.ToString());
-                    using (FrmEnclosure FrmEnclosure = new FrmEnclosure(jobId, "jobcode_" + jobId.ToString()))
+                    using (FrmEnclosure frm = new FrmEnclosure(jobId, "jobcode_" + jobId.ToString()))
                     {
-                        FrmEnclosure.Owner = this;
-                        FrmEnclosure.ShowDialog();
-                        this.MainList["filecount", this.MainList.CurrentRow.Index].Value = FrmEnclosure.Rowcount;
+                        frm.Owner = this;
+                        frm.ShowDialog();
+                        this.MainList["filecount", this.MainList.CurrentRow.Index].Value = frm.Rowcount;
                     }
                 }
             }
@@ -1075,15 +1073,15 @@ namespace OrderUI
             {
                 if (this.MainList.Rows.Count > 0)
                 {
-                    long ordid = Int64.Parse(this.MainList["refid", this.MainList.CurrentRow.Index].Value.ToString());
+                    long refid = Int64.Parse(this.MainList["refid", this.MainList.CurrentRow.Index].Value.ToString());
                     string auditing = this.MainList["Auditing", this.MainList.CurrentRow.Index].Value.ToString();
                     if (auditing == "审  核")
                     {
-                        long jobid = Logic.GetJobID(ordid);
+                        long jobid = Logic.GetJobID(refid);
                         if (jobid > 0)
                         {
-                            JobUI.FrmInJob FrmInJob = new JobUI.FrmInJob(jobid, null, true);
-                            FrmInJob.Show();
+                            JobUI.FrmInJob frm = new JobUI.FrmInJob(jobid, null, true);
+                            frm.Show();
                         }
                     }
                     else
@@ -1111,14 +1109,14 @@ namespace OrderUI
                         {
                             return;
                         }
-                        long ordid = Int64.Parse(this.MainList["JobID", this.MainList.CurrentRow.Index].Value.ToString());
-                        string fdbillcode = this.MainList["userid", this.MainList.CurrentRow.Index].Value.ToString();
+                        long jobid = Int64.Parse(this.MainList["JobID", this.MainList.CurrentRow.Index].Value.ToString());
+                        string userid = this.MainList["userid", this.MainList.CurrentRow.Index].Value.ToString();
                         using (FrmBackMemo frmBack = new FrmBackMemo())
                         {
                             if (frmBack.ShowDialog() == DialogResult.OK)
                             {
                                 string memo = frmBack.memo;
-                                if (Logic.BillBack(ordid, fdbillcode, memo) > 0)
+                                if (Logic.BillBack(jobid, userid, memo) > 0)
                                 {
                                     this.MainList.Rows.RemoveAt(this.MainList.CurrentRow.Index);
                                 }
@@ -1138,11 +1136,11 @@ namespace OrderUI
         }
         private void SelecRow(int arg_select)
         {
-            long _item_id = 0L;
+            long jobid = 0L;
             foreach (DataRow dr in this.Mytable.Rows)
             {
-                _item_id = ((dr["JobID"] == DBNull.Value) ? 0L : Int64.Parse(dr["JobID"].ToString()));
-                if (_item_id != 0L)
+                jobid = ((dr["JobID"] == DBNull.Value) ? 0L : Int64.Parse(dr["JobID"].ToString()));
+                if (jobid != 0L)
                 {
                     dr["selec"] = arg_select == 1 ? "true" : "false";
                 }
