@@ -419,8 +419,7 @@ namespace OrderUI
                 {
                     long lngrefid = long.Parse(MainList["refid", MainList.CurrentRow.Index].Value.ToString());
                     string auditing = MainList["Auditing", MainList.CurrentRow.Index].Value.ToString();
-                    // Only approved rows can open the job, because the job is looked up through
-                    // refid.
+                    // Only approved rows can open the job, which is looked up through refid.
                     if (auditing == "已审核")
                     {
                         // refid points to the related job; a result of 0 or less means there is

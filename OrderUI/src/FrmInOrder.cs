@@ -19,7 +19,7 @@ namespace OrderUI
             Logic = new OparateJob();
             InitializeComponent();
             TableList = arg_table;
-            // The job must already be loaded before this point. RetrieveRow reads row 0 of the
+            // The job must already be stored. RetrieveRow reads row 0 of the
             // header table, so an ID with no stored header fails here.
             RetrieveRow(arg_JobID);
             if (arg_look)
